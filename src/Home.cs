@@ -65,7 +65,7 @@ namespace privaza
             try
             {
                 WebClient client = new WebClient();
-                string string_待填入版本 = client.DownloadString("Http://203.0.113.9/privaza/Post.txt").Substring(9, 7);
+                string string_待填入版本 = client.DownloadString("Http://" + Properties.Settings.Default.會員伺服器 + "/privaza/Post.txt").Substring(9, 7);
                 if (string_待填入版本 != FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + @"\privaza.exe").FileVersion.ToString())
                 {
                     if (Properties.Settings.Default.TWCN) Properties.Settings.Default.MessageTW = "1|版本異常|目前已有最新版本\r\n\r\n請洽您的推廣員索取最新版本\r\n\r\n軟件仍可繼續使用\r\n\r\n只是最新功能無法運行|確定||訊息告知";
@@ -108,7 +108,7 @@ namespace privaza
 
                 //下載會員名冊
                 WebClient myWebClient = new WebClient();
-                string temp11 = myWebClient.DownloadString("Http://203.0.113.9/privaza/會員名冊.txt");
+                string temp11 = myWebClient.DownloadString("Http://" + Properties.Settings.Default.會員伺服器 + "/privaza/會員名冊.txt");
                 temp11 = Tool.StringEncrypt.AesDecryptBase64(temp11, "");
 
                 StringReader Details_SR = new StringReader(temp11);

@@ -4,7 +4,7 @@ namespace privaza
     /// Static helper for the four-pillars scoring. It keeps no state, so calls are independent and
     /// can run in parallel.
     /// </summary>
-    class 八字專用
+    partial class 八字專用
     {
         /// <summary>
         /// Returns the strength of a luck period for one chart. The score has two parts added

@@ -4,7 +4,7 @@ namespace privaza
     /// The class keeps no fields; the scoring method is static and its result depends only on its
     /// arguments.
     /// </summary>
-    class 八字專用
+    partial class 八字專用
     {
         /// <summary>
         /// Scores one year for one chart in two passes and returns their sum. Pass one weighs the

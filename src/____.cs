@@ -2,7 +2,7 @@ using System;
 
 namespace privaza
 {
-    class 八字專用
+    partial class 八字專用
     {
         /// <summary>
         /// Returns the stem for the birth date's place in the solar-term month named by 月支, or

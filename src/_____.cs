@@ -508,7 +508,7 @@ namespace privaza
                     // This request is made for every series that reaches this branch, including
                     // the fixed ones such as 盤後解析. If it fails, no buttons are built for that
                     // series.
-                    WebRequest VAA = WebRequest.Create("Http://203.0.113.10/privaza/VideoPath.txt");
+                    WebRequest VAA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/VideoPath.txt");
                     Stream strVAA = VAA.GetResponse().GetResponseStream();
                     // The file is decoded as UTF-8 so that the Chinese path segments read
                     // correctly.
@@ -833,7 +833,7 @@ namespace privaza
 
                         // The lesson list is downloaded instead of built in. Each line becomes a
                         // caption, and BB_Click requests 紫微斗數路徑 + caption + ".mp4".
-                        WebRequest VA = WebRequest.Create("Http://203.0.113.10/privaza/紫微斗數Path.txt");
+                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微斗數Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         // An empty response produces no buttons. A trailing newline does not add
@@ -866,7 +866,7 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://203.0.113.10/privaza/飛星斗數Path.txt");
+                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/飛星斗數Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
@@ -896,7 +896,7 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://203.0.113.10/privaza/紫微飛星Path.txt");
+                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微飛星Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
@@ -925,7 +925,7 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://203.0.113.10/privaza/四柱八字Path.txt");
+                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/四柱八字Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
@@ -955,7 +955,7 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://203.0.113.10/privaza/易卦占卜Path.txt");
+                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/易卦占卜Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
@@ -1018,21 +1018,21 @@ namespace privaza
             {
                 // Videopath is written before the Video form is created and shown. This menu
                 // closes afterwards.
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/技術分析/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/技術分析/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button盤勢實")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/盤勢實戰/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/盤勢實戰/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button選擇權")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/選擇權/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/選擇權/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
@@ -1040,42 +1040,42 @@ namespace privaza
 
             if (Btn.Name.Substring(0, 9) == "Button函數指")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/函數指標/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/函數指標/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button江恩理")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/江恩理論/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/江恩理論/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button波浪理")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/波浪理論/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/波浪理論/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button初階程")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/初階程式/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/初階程式/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button進階程")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/進階程式/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/進階程式/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button當沖訓")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/當沖訓練/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/當沖訓練/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
@@ -1083,7 +1083,7 @@ namespace privaza
             // The 9 characters are "ButtonTX程", which is the start of "ButtonTX程式碼".
             if (Btn.Name.Substring(0, 9) == "ButtonTX程")//ButtonTX程式碼
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/TX程式碼/" + BtnName + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/TX程式碼/" + BtnName + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
@@ -1093,28 +1093,28 @@ namespace privaza
             {
                 // Address = root + 全系列路徑 + series folder + caption. For example, with 全系列路徑 "" and
                 // lesson 2 in traditional mode, the request is .../privaza/江恩圖像篇/江恩圖像篇第2課.mp4.
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "江恩圖像篇/" + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "江恩圖像篇/" + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button江恩距")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "江恩距離篇/" + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "江恩距離篇/" + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button江恩角")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "江恩角度篇/" + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "江恩角度篇/" + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button江恩表")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "江恩表象篇/" + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "江恩表象篇/" + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
@@ -1122,7 +1122,7 @@ namespace privaza
             if (Btn.Name.Substring(0, 9) == "Button指標學")
             {
                 // This repeats the BtnName expression above, so it yields the same file name.
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "指標學/" + Btn.Name.Substring(Btn.Name.IndexOf("_") + 1, Btn.Name.Length - Btn.Name.IndexOf("_") - 1) + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "指標學/" + Btn.Name.Substring(Btn.Name.IndexOf("_") + 1, Btn.Name.Length - Btn.Name.IndexOf("_") - 1) + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
@@ -1130,21 +1130,21 @@ namespace privaza
 
             if (Btn.Name.Substring(0, 9) == "Button盤後解")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "盤後解析/" + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "盤後解析/" + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "ButtonC語言")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "C語言/" + Btn.Name.Substring(Btn.Name.IndexOf("_") + 1, Btn.Name.Length - Btn.Name.IndexOf("_") - 1) + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "C語言/" + Btn.Name.Substring(Btn.Name.IndexOf("_") + 1, Btn.Name.Length - Btn.Name.IndexOf("_") - 1) + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button直播課")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 全系列路徑 + "直播課程/" + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 全系列路徑 + "直播課程/" + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
@@ -1153,28 +1153,28 @@ namespace privaza
             {
                 // No series folder is added. 紫微斗數路徑, taken from the server file, supplies
                 // everything between the root and the caption.
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 紫微斗數路徑 + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 紫微斗數路徑 + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button飛星課")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 飛星斗數路徑 + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 飛星斗數路徑 + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button四柱八")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 四柱八字路徑 + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 四柱八字路徑 + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
             }
             if (Btn.Name.Substring(0, 9) == "Button易卦占")
             {
-                Settings.Default.Videopath = "Http://203.0.113.10/privaza/" + 易卦占卜路徑 + Btn.Text + ".mp4";
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 易卦占卜路徑 + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();

@@ -4,7 +4,7 @@ namespace privaza
     /// Holds only static members and no fields, so calls share no state and need no instance. With
     /// no access modifier it is internal to its assembly.
     /// </summary>
-    class 八字專用
+    partial class 八字專用
     {
         /// <summary>
         /// Maps a yyyymmdd integer to 1 through 12 by range lookup, or to 0 when no listed range
