@@ -26,6 +26,8 @@ namespace privaza
 
         private void MessageTW_Load(object sender, EventArgs e)
         {
+            // 獨立視窗置中；嵌入首頁時留在呼叫者給的位置。
+            if (TopLevel) CenterToScreen();
             string[] 訊息 = Properties.Settings.Default.MessageTW.Split('|');
             LabelTitle.Text = 訊息.Length > 1 ? 訊息[1] : "";
             LabelText.Text = 訊息.Length > 2 ? 訊息[2] : "";
