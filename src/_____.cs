@@ -514,6 +514,7 @@ namespace privaza
                     // correctly.
                     StreamReader srVAA = new StreamReader(strVAA, Encoding.GetEncoding("UTF-8"));
                     StringReader srV = new StringReader(srVAA.ReadToEnd());
+                    srVAA.Close();
                     string strV = "";
                     int vv = 1;
                     // Lines map by position: line 1 is 全系列路徑, line 2 is 紫微斗數路徑, line 3 is 飛星斗數路徑,
@@ -839,6 +840,7 @@ namespace privaza
                         // An empty response produces no buttons. A trailing newline does not add
                         // an extra empty one.
                         AddWord = srVA.ReadToEnd();
+                        srVA.Close();
                         StringReader sr = new StringReader(AddWord);
                         string str = "";
                         int v = 1;
@@ -870,6 +872,7 @@ namespace privaza
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
+                        srVA.Close();
                         StringReader sr = new StringReader(AddWord);
                         string str = "";
                         int v = 1;
@@ -900,6 +903,7 @@ namespace privaza
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
+                        srVA.Close();
                         StringReader sr = new StringReader(AddWord);
                         string str = "";
                         int v = 1;
@@ -929,6 +933,7 @@ namespace privaza
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
+                        srVA.Close();
                         StringReader sr = new StringReader(AddWord);
                         string str = "";
                         int v = 1;
@@ -959,6 +964,7 @@ namespace privaza
                         Stream strVA = VA.GetResponse().GetResponseStream();
                         StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
                         AddWord = srVA.ReadToEnd();
+                        srVA.Close();
                         StringReader sr = new StringReader(AddWord);
                         string str = "";
                         int v = 1;
