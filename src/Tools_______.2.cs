@@ -53,25 +53,20 @@ namespace privaza
                     Application.DoEvents();
 
                     // Point clicks are handled only after an image has been loaded.
+                    PrintBase.MouseClick -= PrintBase_MouseClick;
                     PrintBase.MouseClick += PrintBase_MouseClick;
                 }
             }
             else if (button.Name == "ButtonSave")
             {
+                // The image is the picture area, PrintBase, as it stands on screen. It is copied
+                // before the save dialog opens, so neither the dialog nor the repaint it causes
+                // (which wipes the drawn overlays) gets into the image.
+                Image image = new Bitmap(PrintBase.Width, PrintBase.Height);
+                Graphics g = Graphics.FromImage(image);
+                g.CopyFromScreen(PrintBase.PointToScreen(new Point(0, 0)), new Point(0, 0), PrintBase.Size);
                 if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // The pause lets the closed save dialog vanish from the screen, because
-                    // CopyFromScreen copies whatever pixels are on screen at that moment,
-                    // including any window on top of the form.
-                    System.Threading.Thread.Sleep(1000);
-                    // The bitmap is 200 px narrower than the form, and the copied block is offset
-                    // 250 px to the right of the form's left edge, so the left-hand strip of the
-                    // form is left out of the image.
-                    Image image = new Bitmap(Width - 200, Height);
-                    Graphics g = Graphics.FromImage(image);
-                    // The capture reads live screen pixels, not PrintBase's image, so the drawn
-                    // overlays are only included if they are still visible on screen.
-                    g.CopyFromScreen(new Point(Location.X + 250, Location.Y), new Point(Location.X, Location.Y), new Size(Width - 50, Height));
                     IntPtr dc1 = g.GetHdc();
                     g.ReleaseHdc(dc1);
                     // The format comes from Image.Save's default for a path-only overload rather

@@ -205,6 +205,8 @@ namespace privaza
             }
         }
 
+        private void ButtonClose_Click(object sender, EventArgs e) { Close(); }
+
         private void PrintBase_MouseMove(object sender, MouseEventArgs e)
         {
             // This overload takes no arguments so the magnifier can be refreshed without a mouse
@@ -226,8 +228,12 @@ namespace privaza
             // This local g hides the form field g, so the magnifier draws onto its own bitmap and
             // never onto the chart.
             Graphics g = Graphics.FromImage(MyImage);
-            // If the cursor is near a screen edge, part of the square falls outside the screen.
-            g.CopyFromScreen(new Point(Cursor.Position.X - 22, Cursor.Position.Y - 22), new Point(0, 0), new Size(44, 44));
+            // Near a screen edge only the part of the square on the screen is copied; the rest
+            // stays blank.
+            Point 游標 = Cursor.Position;
+            Rectangle 方塊 = Rectangle.Intersect(new Rectangle(游標.X - 22, 游標.Y - 22, 44, 44), SystemInformation.VirtualScreen);
+            if (!方塊.IsEmpty)
+                g.CopyFromScreen(方塊.Location, new Point(方塊.X - 游標.X + 22, 方塊.Y - 游標.Y + 22), 方塊.Size);
             this.PPP.BackgroundImage = MyImage;
         }
 
