@@ -22,7 +22,10 @@ namespace privaza.Tests
 
         static 測試輔助()
         {
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { foreach (Process p in 伺服器) try { p.Kill(); } catch { } };
+            // xunit 在另一個 AppDomain 執行測試：卸載時就停止替身伺服器。
+            EventHandler 停止 = (s, e) => { foreach (Process p in 伺服器) try { p.Kill(); } catch { } };
+            AppDomain.CurrentDomain.DomainUnload += 停止;
+            AppDomain.CurrentDomain.ProcessExit += 停止;
             MessageTW.重啟 = () => 重啟次數++;
             MessageTW.結束 = () => 結束次數++;
         }
