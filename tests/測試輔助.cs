@@ -19,11 +19,16 @@ namespace privaza.Tests
     static class 測試輔助
     {
         static readonly List<Process> 伺服器 = new List<Process>();
+        static readonly List<string> 資料夾 = new List<string>();
 
         static 測試輔助()
         {
             // xunit 在另一個 AppDomain 執行測試：卸載時就停止替身伺服器。
-            EventHandler 停止 = (s, e) => { foreach (Process p in 伺服器) try { p.Kill(); } catch { } };
+            EventHandler 停止 = (s, e) =>
+            {
+                foreach (Process p in 伺服器) try { p.Kill(); p.WaitForExit(1000); } catch { }
+                foreach (string d in 資料夾) try { Directory.Delete(d, true); } catch { }
+            };
             AppDomain.CurrentDomain.DomainUnload += 停止;
             AppDomain.CurrentDomain.ProcessExit += 停止;
             MessageTW.重啟 = () => 重啟次數++;
@@ -70,6 +75,7 @@ namespace privaza.Tests
         public static string 暫存資料夾(params string[] 路徑與內容)
         {
             string d = Path.Combine(Path.GetTempPath(), "privaza-" + Guid.NewGuid().ToString("N"));
+            資料夾.Add(d);
             for (int i = 0; i + 1 < 路徑與內容.Length; i += 2)
             {
                 string f = Path.Combine(d, 路徑與內容[i]);
