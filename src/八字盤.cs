@@ -11,8 +11,8 @@ namespace privaza
     /// </summary>
     public partial class 八字盤 : Form
     {
-        const string 天干 = "甲乙丙丁戊己庚辛壬癸";
-        const string 地支 = "子丑寅卯辰巳午未申酉戌亥";
+        const string 天干 = 紫微命盤.天干;
+        const string 地支 = 紫微命盤.地支;
 
         public 八字盤()
         {
