@@ -23,10 +23,8 @@ namespace privaza
         private Button ButtonBack;
         private Button ButtonSave;
         private SaveFileDialog SaveFileDialog;
-        [System.Runtime.InteropServices.DllImport("user32.dll")]
-        public static extern bool ReleaseCapture();
-        [System.Runtime.InteropServices.DllImport("user32.dll")]
-        public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+        private bool MoveFlag;
+        private int x, y;
         public Tools_江恩矩陣圖() { InitializeComponent(); }
         private readonly Button[] buttons = new Button[962];
         private IContainer components = null;
@@ -60,10 +58,20 @@ namespace privaza
         {
             if (e.Button == MouseButtons.Left & WindowState == FormWindowState.Normal)
             {
-                ReleaseCapture();
-                SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+                MoveFlag = true;
+                x = e.X;
+                y = e.Y;
             }
         }
+        private void PanelT_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && MoveFlag)
+            {
+                Left += e.X - x;
+                Top += e.Y - y;
+            }
+        }
+        private void PanelT_MouseUp(object sender, MouseEventArgs e) { MoveFlag = false; }
         private void ButtonClose_Click(object sender, System.EventArgs e) { Close(); }
         private void ButtonRun_Click(object sender, System.EventArgs e)
         {
@@ -420,6 +428,7 @@ namespace privaza
                 Graphics g = Graphics.FromImage(img);
                 g.CopyFromScreen(new Point(Location.X, Location.Y), new Point(0, 0), new Size(Width, Height));
                 IntPtr mmByte = g.GetHdc();
+                g.ReleaseHdc(mmByte);
                 img.Save(SaveFileDialog.FileName);
             }
         }
@@ -467,6 +476,8 @@ namespace privaza
             this.PanelT.Size = new Size(1080, 50);
             this.PanelT.TabIndex = 1;
             this.PanelT.MouseDown += this.PanelT_MouseDown;
+            this.PanelT.MouseMove += this.PanelT_MouseMove;
+            this.PanelT.MouseUp += this.PanelT_MouseUp;
 
             this.ButtonSave.BackgroundImage = ((Image)(resources.GetObject("ButtonSave.BackgroundImage")));
             this.ButtonSave.BackgroundImageLayout = ImageLayout.Stretch;

@@ -9,7 +9,7 @@ namespace privaza.Tests
     public class 江恩矩陣圖Tests
     {
         [Fact]
-        public void 排列961格_點選上色_返回取消_拒絕字母()
+        public void 排列961格_點選上色_返回取消_拒絕字母_拖曳上方列()
         {
             Properties.Settings.Default.TWCN = true;
             Tools_江恩矩陣圖 圖 = new Tools_江恩矩陣圖();
@@ -43,6 +43,16 @@ namespace privaza.Tests
             按鍵.Invoke(圖, new object[] { 中心, 數字 });
             Assert.True(字母.Handled);
             Assert.False(數字.Handled);
+
+            Panel 上方列 = (Panel)圖.Controls.Find("PanelT", true)[0];
+            int 左 = 圖.Left, 上 = 圖.Top;
+            System.Action<string, int, int> 滑鼠 = (事件, x, y) => typeof(Tools_江恩矩陣圖).GetMethod(事件, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(圖, new object[] { 上方列, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            滑鼠("PanelT_MouseDown", 10, 10);
+            滑鼠("PanelT_MouseMove", 40, 25);
+            滑鼠("PanelT_MouseUp", 40, 25);
+            Assert.Equal(左 + 30, 圖.Left);
+            Assert.Equal(上 + 15, 圖.Top);
             圖.Close();
         }
     }
