@@ -8,9 +8,6 @@ namespace privaza
 {
     public class Tools_江恩矩陣圖: Form
     {
-        public const int WM_SYSCOMMAND = 0x112;
-        public const int SC_MOVE = 0xF010;
-        public const int HTCAPTION = 0x0002;
         private string Txtnum;
         private Panel PanelD;
         private Panel PanelT;
