@@ -418,12 +418,12 @@ namespace privaza
         }
         private void ButtonSave_Click(object sender, System.EventArgs e)
         {
+            Image img = new Bitmap(Width, Height);
+            Graphics g = Graphics.FromImage(img);
+            g.CopyFromScreen(new Point(Location.X, Location.Y), new Point(0, 0), new Size(Width, Height));
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Thread.Sleep(1000);
-                Image img = new Bitmap(Width, Height);
-                Graphics g = Graphics.FromImage(img);
-                g.CopyFromScreen(new Point(Location.X, Location.Y), new Point(0, 0), new Size(Width, Height));
                 IntPtr mmByte = g.GetHdc();
                 g.ReleaseHdc(mmByte);
                 img.Save(SaveFileDialog.FileName);
