@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,11 +73,13 @@ namespace privaza
         private void ButtonClose_Click(object sender, System.EventArgs e) { Close(); }
         private void ButtonRun_Click(object sender, System.EventArgs e)
         {
-            if (TextBox1.Text.Trim() != "" & TextBox2.Text.Trim() != "")
+            if (double.TryParse(TextBox1.Text, out _) & double.TryParse(TextBox2.Text, out _))
             {
                 Txtnum = "";
                 ButtonBack.Visible = false;
                 PanelD.Controls.Clear();
+                for (int i = 1; i <= 961; i++)
+                    if (buttons[i] != null) { buttons[i].Font.Dispose(); buttons[i].Dispose(); }
                 if (privaza.Properties.Settings.Default.TWCN)
                     LabelShow.Text = "點選數值：無";
                 else
@@ -426,8 +429,10 @@ namespace privaza
                 Thread.Sleep(1000);
                 IntPtr mmByte = g.GetHdc();
                 g.ReleaseHdc(mmByte);
-                img.Save(SaveFileDialog.FileName);
+                img.Save(SaveFileDialog.FileName, new[] { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp, ImageFormat.Gif }[SaveFileDialog.FilterIndex - 1]);
             }
+            g.Dispose();
+            img.Dispose();
         }
         protected override void Dispose(bool disposing)
         {
@@ -556,7 +561,7 @@ namespace privaza
 
             this.SaveFileDialog.DefaultExt = "jpg";
             this.SaveFileDialog.FileName = "我的矩陣圖";
-            this.SaveFileDialog.Filter = "JPG|*.jpg|PNG|*.png|BMP|*.bmp|GIF|*.gif\"";
+            this.SaveFileDialog.Filter = "JPG|*.jpg|PNG|*.png|BMP|*.bmp|GIF|*.gif";
             this.SaveFileDialog.Title = "矩陣圖儲存";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

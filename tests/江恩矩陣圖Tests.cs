@@ -9,7 +9,7 @@ namespace privaza.Tests
     public class 江恩矩陣圖Tests
     {
         [Fact]
-        public void 排列961格_點選上色_返回取消_拒絕字母_拖曳上方列()
+        public void 排列961格_點選上色_返回取消_拒絕字母_非數值不排列_重排釋放舊格_拖曳上方列()
         {
             Properties.Settings.Default.TWCN = true;
             Tools_江恩矩陣圖 圖 = new Tools_江恩矩陣圖();
@@ -43,6 +43,16 @@ namespace privaza.Tests
             按鍵.Invoke(圖, new object[] { 中心, 數字 });
             Assert.True(字母.Handled);
             Assert.False(數字.Handled);
+
+            // 只有負號（按鍵允許的字元）不是數值：不排列，原矩陣留著；重新排列時舊的格子釋放。
+            Button 執行 = (Button)圖.Controls.Find("ButtonRun", true)[0];
+            中心.Text = "-";
+            執行.PerformClick();
+            Assert.Equal("100", 第1格.Text);
+            中心.Text = "50";
+            執行.PerformClick();
+            Assert.True(第1格.IsDisposed);
+            Assert.Equal("50", 格.Controls.Find("buttons1", false)[0].Text);
 
             Panel 上方列 = (Panel)圖.Controls.Find("PanelT", true)[0];
             int 左 = 圖.Left, 上 = 圖.Top;
