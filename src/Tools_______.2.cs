@@ -145,6 +145,12 @@ namespace privaza
                 // on g.
                 PrintBase.Refresh();
             }
+            else if ((button.Name.EndsWith("比例圖") & (!自選可用(TextBox1, button.Name.Contains("幾何")) | !自選可用(TextBox2, button.Name.Contains("幾何"))))
+                | (button.Name == "Button角度差異" & !自選可用(TextBox3, false))
+                | ((button.Name == "Button絕對角度" | button.Name == "Button相對角度") & (!自選可用(TextBox4, false) | !自選可用(TextBox5, false))))
+            {
+                // A tool whose ratio or angle box holds what it cannot use is left undrawn.
+            }
             else if (button.Name == "Button價格比例圖")
             {
                 // Each tool starts from a fresh repaint so its overlay never mixes with the
@@ -586,8 +592,8 @@ namespace privaza
                 }
                 if (TextBox1.Text.Trim() != "" & TextBox1.Text.Trim() != "0")
                 {
-                    // A negative typed ratio makes Math.Sqrt return NaN, and Convert.ToInt32 of
-                    // NaN throws.
+                    // A negative ratio is stopped before the tools: Math.Sqrt would return NaN,
+                    // and Convert.ToInt32 of NaN throws.
                     int aa1 = Convert.ToInt32(Math.Sqrt((Math.Abs(Points1.Y - Points2.Y) * Math.Abs(Points1.Y - Points2.Y)) * Convert.ToDouble(TextBox1.Text)));
                     if (Points1.Y > Points2.Y)
                     {

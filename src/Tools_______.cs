@@ -205,6 +205,17 @@ namespace privaza
             }
         }
 
+        /// <summary>
+        /// A ratio or angle box can be drawn from when it is blank or holds a number. The filter
+        /// above still lets text such as "." or "1.2.3" through, and a pasted ratio may be
+        /// negative, which a tool that takes its square root cannot use.
+        /// </summary>
+        private bool 自選可用(TextBox textbox, bool 開根號)
+        {
+            double 值;
+            return textbox.Text.Trim() == "" || double.TryParse(textbox.Text, out 值) && !(開根號 && 值 < 0);
+        }
+
         private void ButtonClose_Click(object sender, EventArgs e) { Close(); }
 
         private void PrintBase_MouseMove(object sender, MouseEventArgs e)
@@ -273,8 +284,8 @@ namespace privaza
                 Points2 = new Point(Cursor.Position.X - 50, Cursor.Position.Y);
                 Point PTA = new Point(0, 0), PTB = new Point(0, 0);
                 // The points are reordered by X so that A is always the leftmost. Every later line
-                // and label depends on this left-to-right order.
-                if (Points1.X < Points2.X)
+                // and label depends on this left-to-right order. On equal X the first pick stays A.
+                if (Points1.X <= Points2.X)
                 {
                     PTA = Points1;
                     PTB = Points2;
@@ -349,33 +360,33 @@ namespace privaza
                 // The new point is added before sorting, so any of the three may become A, B or C.
                 Points3 = new Point(Cursor.Position.X - 50, Cursor.Position.Y);
                 Point PTA = new Point(0, 0), PTB = new Point(0, 0), PTC = new Point(0, 0);
-                // Each branch matches one of the six possible X orderings of three points. Only
-                // strict comparisons are used, so each branch needs three different X values.
-                if (Points1.X < Points2.X & Points1.X < Points3.X & Points2.X < Points3.X)
+                // Each branch matches one of the six possible X orderings of three points. Of two
+                // points with equal X, the one picked earlier comes first.
+                if (Points1.X <= Points2.X & Points1.X <= Points3.X & Points2.X <= Points3.X)
                 {
                     PTA = Points1;
                     PTB = Points2;
                     PTC = Points3;
                 }
-                else if (Points1.X < Points3.X & Points1.X < Points2.X & Points3.X < Points2.X)
+                else if (Points1.X <= Points3.X & Points1.X <= Points2.X & Points3.X < Points2.X)
                 {
                     PTA = Points1;
                     PTB = Points3;
                     PTC = Points2;
                 }
-                else if (Points2.X < Points1.X & Points2.X < Points3.X & Points1.X < Points3.X)
+                else if (Points2.X < Points1.X & Points2.X <= Points3.X & Points1.X <= Points3.X)
                 {
                     PTA = Points2;
                     PTB = Points1;
                     PTC = Points3;
                 }
-                else if (Points2.X < Points3.X & Points2.X < Points1.X & Points3.X < Points1.X)
+                else if (Points2.X <= Points3.X & Points2.X < Points1.X & Points3.X < Points1.X)
                 {
                     PTA = Points2;
                     PTB = Points3;
                     PTC = Points1;
                 }
-                else if (Points3.X < Points1.X & Points3.X < Points2.X & Points1.X < Points2.X)
+                else if (Points3.X < Points1.X & Points3.X < Points2.X & Points1.X <= Points2.X)
                 {
                     PTA = Points3;
                     PTB = Points1;

@@ -89,6 +89,22 @@ namespace privaza.Tests
             var 標題 = 測試輔助.回應訊息(() => 確定對話框(() => typeof(Tools_江恩幾何工具).GetMethod("PP_Click", 私有).Invoke(form, new object[] { PP1, EventArgs.Empty })));
             Assert.Equal(new[] { "Wrong Color" }, 標題);
             Assert.Equal(原色, PP1.BackColor);
+
+            // 同 X 的點依點選先後排列；自選比例不是數值、幾何比例為負時，工具不畫也不出錯。
+            欄位<Button>(form, "ButtonClear").PerformClick();
+            點(PrintBase, 350, 100);
+            點(PrintBase, 350, 200);
+            Assert.Equal(new[] { new Point(300, 100), new Point(300, 200) }, new[] { 欄位<Point>(form, "Points1"), 欄位<Point>(form, "Points2") });
+            欄位<TextBox>(form, "TextBox1").Text = ".";
+            欄位<Button>(form, "Button價格比例圖").PerformClick();
+            欄位<TextBox>(form, "TextBox1").Text = "-0.5";
+            欄位<Button>(form, "Button價格幾何比例圖").PerformClick();
+            欄位<Button>(form, "ButtonClear").PerformClick();
+            點(PrintBase, 350, 100);
+            點(PrintBase, 150, 200);
+            點(PrintBase, 150, 50);
+            Assert.Equal(new[] { new Point(100, 200), new Point(100, 50), new Point(300, 100) },
+                new[] { 欄位<Point>(form, "Points1"), 欄位<Point>(form, "Points2"), 欄位<Point>(form, "Points3") });
             form.Close();
         }
 
