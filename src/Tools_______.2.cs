@@ -27,12 +27,17 @@ namespace privaza
                     TransparencyKey = Color.Fuchsia;
                     // g is created from PrintBase before the image is assigned. Every drawing
                     // branch calls PrintBase.Refresh() first and then draws on g, so overlays are
-                    // never repainted and disappear on the next repaint of the control.
+                    // never repainted and disappear on the next repaint of the control. The one
+                    // made for the image before is released first.
+                    if (g != null) g.Dispose();
                     g = PrintBase.CreateGraphics();
                     PanelBase.BringToFront();
                     string filename = OpenFileDialog.FileName;
-                    // Image.FromFile keeps the file open for as long as the Image exists.
-                    PrintBase.BackgroundImage = Image.FromFile(filename);
+                    // Image.FromFile keeps the file open for as long as the Image exists, so a copy
+                    // is shown and the file is closed at once; the image shown before is released.
+                    Image 舊圖 = PrintBase.BackgroundImage;
+                    using (Image 檔案圖 = Image.FromFile(filename)) PrintBase.BackgroundImage = new Bitmap(檔案圖);
+                    if (舊圖 != null) 舊圖.Dispose();
 
                     // TWCN true means the traditional-Chinese interface; otherwise the dialog
                     // texts are switched to simplified Chinese.
@@ -73,6 +78,8 @@ namespace privaza
                     // than from the chosen file extension.
                     image.Save(SaveFileDialog.FileName);
                 }
+                g.Dispose();
+                image.Dispose();
             }
             else if (button.Name == "ButtonClear")
             {
@@ -953,6 +960,7 @@ namespace privaza
                 // stays.
                 Form f = new MessageTW();
                 f.ShowDialog();
+                f.Dispose();
             }
             else if (button.Name == "Button旁心")
             {
@@ -1816,6 +1824,7 @@ namespace privaza
                         Settings.Default.MessageTW = "2|公式开发中|此公式开发中|确定||訊息告知";
                     Form f = new MessageTW();
                     f.ShowDialog();
+                    f.Dispose();
                 }
                 else
                 {

@@ -245,7 +245,11 @@ namespace privaza
             Rectangle 方塊 = Rectangle.Intersect(new Rectangle(游標.X - 22, 游標.Y - 22, 44, 44), SystemInformation.VirtualScreen);
             if (!方塊.IsEmpty)
                 g.CopyFromScreen(方塊.Location, new Point(方塊.X - 游標.X + 22, 方塊.Y - 游標.Y + 22), 方塊.Size);
+            g.Dispose();
+            // The square shown before is released once the new one has taken its place.
+            Image 舊圖 = this.PPP.BackgroundImage;
             this.PPP.BackgroundImage = MyImage;
+            if (舊圖 != null) 舊圖.Dispose();
         }
 
         /// <summary>
