@@ -518,8 +518,8 @@ namespace privaza
                     string strV = "";
                     int vv = 1;
                     // Lines map by position: line 1 is 全系列路徑, line 2 is 紫微斗數路徑, line 3 is 飛星斗數路徑,
-                    // line 4 is 四柱八字路徑 and line 5 is 易卦占卜路徑. Lines after the fifth are ignored. A
-                    // shorter file leaves the remaining paths as "".
+                    // line 4 is 四柱八字路徑, line 5 is 易卦占卜路徑 and line 6 is 紫微飛星路徑. Lines after the sixth are
+                    // ignored. A shorter file leaves the remaining paths as "".
                     while ((strV = srV.ReadLine()) != null)
                     {
                         if (vv == 1)
@@ -541,6 +541,10 @@ namespace privaza
                         else if (vv == 5)
                         {
                             易卦占卜路徑 = strV;
+                        }
+                        else if (vv == 6)
+                        {
+                            紫微飛星路徑 = strV;
                         }
                         vv++;
                     }
@@ -910,6 +914,7 @@ namespace privaza
                         while ((str = sr.ReadLine()) != null)
                         {
                             BB[v] = new Button();
+                            // The prefix "Button紫微飛" routes the click to 紫微飛星路徑.
                             BB[v].Name = "Button紫微飛星" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
@@ -1167,6 +1172,13 @@ namespace privaza
             if (Btn.Name.Substring(0, 9) == "Button飛星課")
             {
                 Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 飛星斗數路徑 + Btn.Text + ".mp4";
+                Video videoDialog = new Video();
+                videoDialog.Show();
+                this.Close();
+            }
+            if (Btn.Name.Substring(0, 9) == "Button紫微飛")
+            {
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 紫微飛星路徑 + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();

@@ -51,6 +51,10 @@ namespace privaza.Tests
             Assert.Equal(new[] { "紫微斗數入門", "安命身宮", "十四主星", "四化與宮位" }, 紫微.Select(b => b.Text));
             紫微[1].PerformClick();
             Assert.Equal("Http://" + 主機 + "/privaza/命理/紫微斗數/安命身宮.mp4", 播放中());
+
+            Button[] 紫微飛星 = 開選單("Button_紫微飛星", out 選單);
+            紫微飛星[1].PerformClick();
+            Assert.Equal("Http://" + 主機 + "/privaza/命理/紫微飛星/飛星四化.mp4", 播放中());
         }
 
         [Fact]
