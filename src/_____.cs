@@ -518,8 +518,8 @@ namespace privaza
                     string strV = "";
                     int vv = 1;
                     // Lines map by position: line 1 is 全系列路徑, line 2 is 紫微斗數路徑, line 3 is 飛星斗數路徑,
-                    // line 4 is 四柱八字路徑 and line 5 is 易卦占卜路徑. Lines after the fifth are ignored. A
-                    // shorter file leaves the remaining paths as "".
+                    // line 4 is 四柱八字路徑, line 5 is 易卦占卜路徑 and line 6 is 紫微飛星路徑. Lines after the sixth are
+                    // ignored. A shorter file leaves the remaining paths as "".
                     while ((strV = srV.ReadLine()) != null)
                     {
                         if (vv == 1)
@@ -541,6 +541,10 @@ namespace privaza
                         else if (vv == 5)
                         {
                             易卦占卜路徑 = strV;
+                        }
+                        else if (vv == 6)
+                        {
+                            紫微飛星路徑 = strV;
                         }
                         vv++;
                     }
@@ -795,11 +799,11 @@ namespace privaza
                             + "20200106架构转K系统" + "\n" + "20200113刚毕业如何确立工作目标" + "\n" + "20200122预测的本质与科学" + "\n" + "20200204商品价格单位转换" + "\n"
                             + "20200211江恩45度角在生活中的体现" + "\n" + "20200216面对市场的恐惧" + "\n" + "20200217矩阵跑图法与八卦关联性" + "\n" + "20200218江恩系统中面积分析法" + "\n"
                             + "20200220为何需要转K" + "\n" + "20200222从灵性探讨生活的目的" + "\n" + "20200225认识巴斯卡三角" + "\n" + "20200225递回函数" + "\n"
-                            + "20200227蝴蝶效应" + "\n" + "20200303谈财运"+"\n"+" 20200305量子纠缠与干涉效应"+"\n"+"20200307间歇性断食"+"\n"+"20200310市场的力量" + "\n"
+                            + "20200227蝴蝶效应" + "\n" + "20200303谈财运"+"\n"+"20200305量子纠缠与干涉效应"+"\n"+"20200307间歇性断食"+"\n"+"20200310市场的力量" + "\n"
                             + "20200313差别法的设计" + "\n" + "20200317指标提前反应的原理与参数影响" + "\n" + "20200320筹码分析均线篇" + "\n" + "20200606停损的概念" + "\n"
                             + "20200613弯路与坑" + "\n" + "20200620方与法的追求" + "\n" + "20200704相似系统基础篇" + "\n" + "20200725未来参数" + "\n" + "20200726信念建立的实用性" + "\n"
                             + "20200801多空的分离" + "\n" + "20200802知识观念意识" + "\n" + "20200809专注即视真实" + "\n" + "20200822多空的跳脱现象" + "\n" + "20200905控盘之建仓篇" + "\n"
-                            + "20200906万物的规律 " + "\n" + "20200919控盘之控价篇" + "\n" + "20201004控价之出货篇" + "\n" + "20201017观测多空力量变化" + "\n" + "20201018河图洛书" + "\n"
+                            + "20200906万物的规律" + "\n" + "20200919控盘之控价篇" + "\n" + "20201004控价之出货篇" + "\n" + "20201017观测多空力量变化" + "\n" + "20201018河图洛书" + "\n"
                             + "20210102模组的交易上" + "\n" + "20210102模组的交易中" + "\n" + "20210116模组的交易下" + "\n" + "20211024业务之道";
 
                         }
@@ -910,6 +914,7 @@ namespace privaza
                         while ((str = sr.ReadLine()) != null)
                         {
                             BB[v] = new Button();
+                            // The prefix "Button紫微飛" routes the click to 紫微飛星路徑.
                             BB[v].Name = "Button紫微飛星" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
@@ -1167,6 +1172,13 @@ namespace privaza
             if (Btn.Name.Substring(0, 9) == "Button飛星課")
             {
                 Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 飛星斗數路徑 + Btn.Text + ".mp4";
+                Video videoDialog = new Video();
+                videoDialog.Show();
+                this.Close();
+            }
+            if (Btn.Name.Substring(0, 9) == "Button紫微飛")
+            {
+                Settings.Default.Videopath = "Http://" + Settings.Default.影片伺服器 + "/privaza/" + 紫微飛星路徑 + Btn.Text + ".mp4";
                 Video videoDialog = new Video();
                 videoDialog.Show();
                 this.Close();
