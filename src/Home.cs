@@ -56,7 +56,7 @@ namespace privaza
             Process[] temp = Process.GetProcessesByName("privaza");
             if (temp.Length > 1)
             {
-                temp[0].Kill();
+                temp.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
             }
             else
             {
@@ -66,7 +66,7 @@ namespace privaza
             {
                 WebClient client = new WebClient();
                 string string_待填入版本 = client.DownloadString("Http://" + Properties.Settings.Default.會員伺服器 + "/privaza/Post.txt").Substring(9, 7);
-                if (string_待填入版本 != FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + @"\privaza.exe").FileVersion.ToString())
+                if (string_待填入版本 != FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString())
                 {
                     if (Properties.Settings.Default.TWCN) Properties.Settings.Default.MessageTW = "1|版本異常|目前已有最新版本\r\n\r\n請洽您的推廣員索取最新版本\r\n\r\n軟件仍可繼續使用\r\n\r\n只是最新功能無法運行|確定||訊息告知";
                     else Properties.Settings.Default.MessageTW = "1|版本异常|目前已有最新版本\r\n\r\n请洽您的推广员索取最新版本\r\n\r\n软件仍可继续使用\r\n\r\n只是最新功能无法运行|确定||讯息告知";
