@@ -47,7 +47,7 @@ namespace privaza
         }
         private void TextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= '0' & e.KeyChar <= '9') | (e.KeyChar == '.' | e.KeyChar == '-' | e.KeyChar == 8))
+            if ((e.KeyChar >= '0' & e.KeyChar <= '9') | (e.KeyChar == '.' | e.KeyChar == '-' | e.KeyChar == (char)Keys.Back))
                 e.Handled = false;
             else
                 e.Handled = true;
@@ -97,7 +97,6 @@ namespace privaza
                     };
                     buttons[i].FlatAppearance.BorderSize = 1;
                     buttons[i].FlatAppearance.BorderColor = System.Drawing.Color.SteelBlue;
-                    buttons[i].Click -= Buttons_Click;
                     buttons[i].Click += Buttons_Click;
                     PanelD.Controls.Add(buttons[i]);
                 }
