@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 namespace privaza
 {
@@ -422,12 +421,9 @@ namespace privaza
         {
             Image img = new Bitmap(Width, Height);
             Graphics g = Graphics.FromImage(img);
-            g.CopyFromScreen(new Point(Location.X, Location.Y), new Point(0, 0), new Size(Width, Height));
+            g.CopyFromScreen(Location, new Point(0, 0), Size);
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                Thread.Sleep(1000);
-                IntPtr mmByte = g.GetHdc();
-                g.ReleaseHdc(mmByte);
                 img.Save(SaveFileDialog.FileName, new[] { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp, ImageFormat.Gif }[SaveFileDialog.FilterIndex - 1]);
             }
             g.Dispose();
