@@ -103,9 +103,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    // The handler is removed before it is added, so each button ends up with
-                    // exactly one BB_Click subscription.
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -175,7 +172,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -225,7 +221,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -266,7 +261,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -314,7 +308,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -351,7 +344,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -390,7 +382,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -423,7 +414,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -456,7 +446,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -490,7 +479,6 @@ namespace privaza
                     BB[r].Font = new Font("微軟正黑體", 11);
                     BB[r].TextAlign = ContentAlignment.TopCenter;
                     BB[r].Text = str;
-                    BB[r].Click -= new System.EventHandler(this.BB_Click);
                     BB[r].Click += new System.EventHandler(this.BB_Click);
                     Panel.Controls.Add(BB[r]);
                     r++;
@@ -590,7 +578,6 @@ namespace privaza
                             BB[r].Font = new Font("微軟正黑體", 11);
                             BB[r].TextAlign = ContentAlignment.TopCenter;
                             BB[r].Text = str;
-                            BB[r].Click -= new System.EventHandler(this.BB_Click);
                             BB[r].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[r]);
                             r++;
@@ -615,7 +602,6 @@ namespace privaza
                             BB[i].Font = new Font("微軟正黑體", 11);
                             BB[i].TextAlign = ContentAlignment.TopCenter;
                             BB[i].Text = "盤後解析第" + i.ToString() + "課";
-                            BB[i].Click -= new System.EventHandler(this.BB_Click);
                             BB[i].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[i]);
                         }
@@ -641,7 +627,6 @@ namespace privaza
                             BB[i].Font = new Font("微軟正黑體", 11);
                             BB[i].TextAlign = ContentAlignment.TopCenter;
 
-                            BB[i].Click -= new System.EventHandler(this.BB_Click);
                             BB[i].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[i]);
                         }
@@ -662,7 +647,6 @@ namespace privaza
                             BB[i].BackColor = Color.RosyBrown;
                             BB[i].Font = new Font("微軟正黑體", 11);
                             BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Click -= new System.EventHandler(this.BB_Click);
                             BB[i].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[i]);
                         }
@@ -682,7 +666,6 @@ namespace privaza
                             BB[i].BackColor = Color.RosyBrown;
                             BB[i].Font = new Font("微軟正黑體", 11);
                             BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Click -= new System.EventHandler(this.BB_Click);
                             BB[i].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[i]);
                         }
@@ -703,7 +686,6 @@ namespace privaza
                             BB[i].BackColor = Color.RosyBrown;
                             BB[i].Font = new Font("微軟正黑體", 11);
                             BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Click -= new System.EventHandler(this.BB_Click);
                             BB[i].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[i]);
                         }
@@ -769,7 +751,6 @@ namespace privaza
                             BB[r].Font = new Font("微軟正黑體", 11);
                             BB[r].TextAlign = ContentAlignment.TopCenter;
                             BB[r].Text = str;
-                            BB[r].Click -= new System.EventHandler(this.BB_Click);
                             BB[r].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[r]);
                             r++;
@@ -825,7 +806,6 @@ namespace privaza
                             BB[r].Font = new Font("微軟正黑體", 11);
                             BB[r].TextAlign = ContentAlignment.TopCenter;
                             BB[r].Text = str;
-                            BB[r].Click -= new System.EventHandler(this.BB_Click);
                             BB[r].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[r]);
                             r++;
@@ -862,7 +842,6 @@ namespace privaza
                             BB[v].ForeColor = Color.White;
                             BB[v].BackColor = Color.RosyBrown;
                             BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click -= new System.EventHandler(this.BB_Click);
                             BB[v].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[v]);
                             v++;
@@ -893,7 +872,6 @@ namespace privaza
                             BB[v].ForeColor = Color.White;
                             BB[v].BackColor = Color.RosyBrown;
                             BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click -= new System.EventHandler(this.BB_Click);
                             BB[v].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[v]);
                             v++;
@@ -924,7 +902,6 @@ namespace privaza
                             BB[v].ForeColor = Color.White;
                             BB[v].BackColor = Color.RosyBrown;
                             BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click -= new System.EventHandler(this.BB_Click);
                             BB[v].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[v]);
                             v++;
@@ -955,7 +932,6 @@ namespace privaza
                             BB[v].ForeColor = Color.White;
                             BB[v].BackColor = Color.RosyBrown;
                             BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click -= new System.EventHandler(this.BB_Click);
                             BB[v].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[v]);
                             v++;
@@ -986,7 +962,6 @@ namespace privaza
                             BB[v].ForeColor = Color.White;
                             BB[v].BackColor = Color.RosyBrown;
                             BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click -= new System.EventHandler(this.BB_Click);
                             BB[v].Click += new System.EventHandler(this.BB_Click);
                             Panel.Controls.Add(BB[v]);
                             v++;
