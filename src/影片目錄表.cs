@@ -95,7 +95,7 @@ namespace privaza
                     // 50/45 used elsewhere. Lesson r starts at x = 10 + 40(r-1). With 20 lessons
                     // the last one starts at x = 770, which is past the 745 px Panel, so the Panel
                     // scrolls.
-                    BB[r].SetBounds(10 + (int)(40 * (r - 1)), 10, 30, 243);
+                    BB[r].SetBounds(10 + 40 * (r - 1), 10, 30, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -164,7 +164,7 @@ namespace privaza
                     // Lesson r starts at x = 10 + 50(r-1) with a width of 45, which leaves a 5 px
                     // gap. Lesson 1 is at 10 and lesson 15 is at 710. Later lessons lie beyond the
                     // 745 px Panel and are reached by scrolling.
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -213,7 +213,7 @@ namespace privaza
                     // other series, because BB_Click dispatches on that prefix alone.
                     if (Settings.Default.TWCN) { BB[r].Name = "Button盤勢實戰_盤勢實戰第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button盤勢實戰_盘势实战第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -253,7 +253,7 @@ namespace privaza
                     BB[r] = new Button();
                     if (Settings.Default.TWCN) { BB[r].Name = "Button函數指標_函數指標第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button函數指標_函数指标第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -300,7 +300,7 @@ namespace privaza
                     BB[r] = new Button();
                     if (Settings.Default.TWCN) { BB[r].Name = "Button江恩理論_江恩理論第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button江恩理論_江恩理论第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -336,7 +336,7 @@ namespace privaza
                     BB[r] = new Button();
                     if (Settings.Default.TWCN) { BB[r].Name = "Button波浪理論_波浪理論第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button波浪理論_波浪理论第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -374,7 +374,7 @@ namespace privaza
                     BB[r] = new Button();
                     if (Settings.Default.TWCN) { BB[r].Name = "Button初階程式_初階程式第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button初階程式_初阶程式第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -406,7 +406,7 @@ namespace privaza
                     BB[r] = new Button();
                     if (Settings.Default.TWCN) { BB[r].Name = "Button進階程式_進階程式第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button進階程式_进阶程式第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -438,7 +438,7 @@ namespace privaza
                     BB[r] = new Button();
                     if (Settings.Default.TWCN) { BB[r].Name = "Button當沖訓練_當沖訓練第" + r.ToString() + "課"; }
                     else { BB[r].Name = "Button當沖訓練_当冲训练第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -471,7 +471,7 @@ namespace privaza
                     // Traditional and simplified modes share this name, so the same file is
                     // requested whatever the language.
                     BB[r].Name = "ButtonTX程式碼_TX程式碼第" + r.ToString() + "課";
-                    BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                     BB[r].FlatAppearance.BorderSize = 0;
                     BB[r].FlatStyle = FlatStyle.Flat;
                     BB[r].ForeColor = Color.White;
@@ -500,7 +500,7 @@ namespace privaza
                     Stream strVAA = VAA.GetResponse().GetResponseStream();
                     // The file is decoded as UTF-8 so that the Chinese path segments read
                     // correctly.
-                    StreamReader srVAA = new StreamReader(strVAA, Encoding.GetEncoding("UTF-8"));
+                    StreamReader srVAA = new StreamReader(strVAA, Encoding.UTF8);
                     StringReader srV = new StringReader(srVAA.ReadToEnd());
                     srVAA.Close();
                     string strV = "";
@@ -570,7 +570,7 @@ namespace privaza
                             BB[r] = new Button();
                             if (Settings.Default.TWCN) { BB[r].Name = "Button指標學_指標學第" + r.ToString() + "課"; }
                             else { BB[r].Name = "Button指標學_指标学第" + r.ToString() + "课"; }
-                            BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                            BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                             BB[r].FlatAppearance.BorderSize = 0;
                             BB[r].FlatStyle = FlatStyle.Flat;
                             BB[r].ForeColor = Color.White;
@@ -594,7 +594,7 @@ namespace privaza
                             // There is no "_" here. BB_Click therefore takes the file name from
                             // Text, not from Name.
                             BB[i].Name = "Button盤後解析" + i.ToString();
-                            BB[i].SetBounds(10 + (int)(50 * (i - 1)), 10, 45, 243);
+                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
                             BB[i].FlatAppearance.BorderSize = 0;
                             BB[i].FlatStyle = FlatStyle.Flat;
                             BB[i].ForeColor = Color.White;
@@ -619,7 +619,7 @@ namespace privaza
                             // "...第N课.mp4" and traditional mode asks for "...第N課.mp4".
                             if (Settings.Default.TWCN) { BB[i].Text = "江恩圖像篇第" + i.ToString() + "課"; }
                             else { BB[i].Text = "江恩图像篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + (int)(50 * (i - 1)), 10, 45, 243);
+                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
                             BB[i].FlatAppearance.BorderSize = 0;
                             BB[i].FlatStyle = FlatStyle.Flat;
                             BB[i].ForeColor = Color.White;
@@ -640,7 +640,7 @@ namespace privaza
                             BB[i].Name = "Button江恩距離篇" + i.ToString();
                             if (Settings.Default.TWCN) { BB[i].Text = "江恩距離篇第" + i.ToString() + "課"; }
                             else { BB[i].Text = "江恩距离篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + (int)(50 * (i - 1)), 10, 45, 243);
+                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
                             BB[i].FlatAppearance.BorderSize = 0;
                             BB[i].FlatStyle = FlatStyle.Flat;
                             BB[i].ForeColor = Color.White;
@@ -659,7 +659,7 @@ namespace privaza
                             BB[i].Name = "Button江恩角度篇" + i.ToString();
                             if (Settings.Default.TWCN) { BB[i].Text = "江恩角度篇第" + i.ToString() + "課"; }
                             else { BB[i].Text = "江恩角度篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + (int)(50 * (i - 1)), 10, 45, 243);
+                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
                             BB[i].FlatAppearance.BorderSize = 0;
                             BB[i].FlatStyle = FlatStyle.Flat;
                             BB[i].ForeColor = Color.White;
@@ -679,7 +679,7 @@ namespace privaza
                             BB[i].Name = "Button江恩表象篇" + i.ToString();
                             if (Settings.Default.TWCN) { BB[i].Text = "江恩表象篇第" + i.ToString() + "課"; }
                             else { BB[i].Text = "江恩表象篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + (int)(50 * (i - 1)), 10, 45, 243);
+                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
                             BB[i].FlatAppearance.BorderSize = 0;
                             BB[i].FlatStyle = FlatStyle.Flat;
                             BB[i].ForeColor = Color.White;
@@ -743,7 +743,7 @@ namespace privaza
                             // The name is the same in both language modes, so the file requested
                             // is "C第N課.mp4", where N is the line position.
                             BB[r].Name = "ButtonC語言_C第" + r.ToString() + "課";
-                            BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                            BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                             BB[r].FlatAppearance.BorderSize = 0;
                             BB[r].FlatStyle = FlatStyle.Flat;
                             BB[r].ForeColor = Color.White;
@@ -798,7 +798,7 @@ namespace privaza
                             // differ between the modes.
                             if (Settings.Default.TWCN) { BB[r].Name = "Button直播課程_直播課程第" + r.ToString() + "課"; }
                             else { BB[r].Name = "Button直播課程_直播課程第" + r.ToString() + "課"; }
-                            BB[r].SetBounds(10 + (int)(50 * (r - 1)), 10, 45, 243);
+                            BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
                             BB[r].FlatAppearance.BorderSize = 0;
                             BB[r].FlatStyle = FlatStyle.Flat;
                             BB[r].ForeColor = Color.White;
@@ -820,7 +820,7 @@ namespace privaza
                         // caption, and BB_Click requests 紫微斗數路徑 + caption + ".mp4".
                         WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微斗數Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
+                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
                         // An empty response produces no buttons. A trailing newline does not add
                         // an extra empty one.
                         AddWord = srVA.ReadToEnd();
@@ -836,7 +836,7 @@ namespace privaza
                             BB[v].Name = "Button紫微課程" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + (int)(50 * (v - 1)), 10, 45, 243);
+                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
                             BB[v].FlatAppearance.BorderSize = 0;
                             BB[v].FlatStyle = FlatStyle.Flat;
                             BB[v].ForeColor = Color.White;
@@ -853,7 +853,7 @@ namespace privaza
 
                         WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/飛星斗數Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
+                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
                         AddWord = srVA.ReadToEnd();
                         srVA.Close();
                         StringReader sr = new StringReader(AddWord);
@@ -866,7 +866,7 @@ namespace privaza
                             BB[v].Name = "Button飛星課程" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + (int)(50 * (v - 1)), 10, 45, 243);
+                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
                             BB[v].FlatAppearance.BorderSize = 0;
                             BB[v].FlatStyle = FlatStyle.Flat;
                             BB[v].ForeColor = Color.White;
@@ -883,7 +883,7 @@ namespace privaza
 
                         WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微飛星Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
+                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
                         AddWord = srVA.ReadToEnd();
                         srVA.Close();
                         StringReader sr = new StringReader(AddWord);
@@ -896,7 +896,7 @@ namespace privaza
                             BB[v].Name = "Button紫微飛星" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + (int)(50 * (v - 1)), 10, 45, 243);
+                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
                             BB[v].FlatAppearance.BorderSize = 0;
                             BB[v].FlatStyle = FlatStyle.Flat;
                             BB[v].ForeColor = Color.White;
@@ -913,7 +913,7 @@ namespace privaza
 
                         WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/四柱八字Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
+                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
                         AddWord = srVA.ReadToEnd();
                         srVA.Close();
                         StringReader sr = new StringReader(AddWord);
@@ -926,7 +926,7 @@ namespace privaza
                             BB[v].Name = "Button四柱八字" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + (int)(50 * (v - 1)), 10, 45, 243);
+                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
                             BB[v].FlatAppearance.BorderSize = 0;
                             BB[v].FlatStyle = FlatStyle.Flat;
                             BB[v].ForeColor = Color.White;
@@ -943,7 +943,7 @@ namespace privaza
 
                         WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/易卦占卜Path.txt");
                         Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.GetEncoding("UTF-8"));
+                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
                         AddWord = srVA.ReadToEnd();
                         srVA.Close();
                         StringReader sr = new StringReader(AddWord);
@@ -956,7 +956,7 @@ namespace privaza
                             BB[v].Name = "Button易卦占卜" + v.ToString();
                             BB[v].Text = str;
                             BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + (int)(50 * (v - 1)), 10, 45, 243);
+                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
                             BB[v].FlatAppearance.BorderSize = 0;
                             BB[v].FlatStyle = FlatStyle.Flat;
                             BB[v].ForeColor = Color.White;
