@@ -14,7 +14,7 @@ namespace privaza
             // Substring throws when 日期 has fewer than four characters. The year lists below are
             // searched with IndexOf, so a four-digit year matches only whole entries, while text
             // containing a dot could match across two entries.
-            string 年 = 日期.ToString().Substring(0, 4);
+            string 年 = 日期.Substring(0, 4);
             int 初數 = 0;
             // Stays empty when 月支 is none of the twelve branches tested below.
             string 突破天干 = "";
@@ -68,7 +68,7 @@ namespace privaza
                 // them. In those years February has 29 days, so each March count is one higher
                 // than in the other path: under the default offsets, March 1 gives 26 here and 25
                 // below.
-                if ("00.04.08.12.16.20.24.28.32.36.40.44.48.52.56.60.64.68.72.76.80.84.88.92.96".IndexOf(日期.ToString().Substring(2, 2)) > -1)
+                if ("00.04.08.12.16.20.24.28.32.36.40.44.48.52.56.60.64.68.72.76.80.84.88.92.96".IndexOf(日期.Substring(2, 2)) > -1)
                 {
                     if ("2017.2021.2025.2029.2033.2037.2041.2045.2049.2050.2053.2054.2057.2058.2061.2062.2065.2066.2069.2070.2073.2074.2077.2078.2081.2082.2083.2085.2086.2087.2089.2090.2091.2093.2094.2095.2097.2098.2099".IndexOf(年) > -1)
                         if (出生月 == 2) 初數 = 出生日 - 3; else 初數 = 出生日 + 26;
