@@ -1,8 +1,8 @@
 namespace privaza
 {
     /// <summary>
-    /// Holds only static members and no fields, so calls share no state and need no instance. With
-    /// no access modifier it is internal to its assembly.
+    /// Holds only static members, and its only fields are read-only tables, so calls share no state
+    /// and need no instance. With no access modifier it is internal to its assembly.
     /// </summary>
     partial class 八字專用
     {

@@ -1,7 +1,7 @@
 namespace privaza
 {
     /// <summary>
-    /// The class keeps no fields; the scoring method is static and its result depends only on its
+    /// This part keeps no fields; the scoring method is static and its result depends only on its
     /// arguments.
     /// </summary>
     partial class 八字專用
