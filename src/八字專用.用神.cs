@@ -175,7 +175,7 @@ namespace privaza
             // Stays "" unless both the stem and the branch are found in the tables below.
             string str運神 = "";
 
-            // The yang stems 甲, 丙 and 庚 step forward through 子 to 亥. The yin stems step backward.
+            // The yang stems 甲, 丙, 戊, 庚 and 壬 step forward through 子 to 亥. The yin stems step backward.
             // For example, 甲 reaches 長生 at 亥 and 帝旺 at 卯, while 乙 reaches 長生 at 午 and 帝旺 at 寅.
             if (天干== "甲")
             {
