@@ -19,7 +19,7 @@ namespace privaza
         /// Keeps the raw text of the last downloaded lesson list. Each line of that text becomes
         /// one button caption.
         /// </summary>
-        private string AddWord;
+        private string 課程清單;
         /// <summary>
         /// This path is read from line 1 of VideoPath.txt. BB_Click puts it between the server root
         /// and the series folder. An empty value means the series folder sits directly under the
@@ -496,45 +496,45 @@ namespace privaza
                     // This request is made for every series that reaches this branch, including
                     // the fixed ones such as 盤後解析. If it fails, no buttons are built for that
                     // series.
-                    WebRequest VAA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/VideoPath.txt");
-                    Stream strVAA = VAA.GetResponse().GetResponseStream();
+                    WebRequest 路徑請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/VideoPath.txt");
+                    Stream 路徑串流 = 路徑請求.GetResponse().GetResponseStream();
                     // The file is decoded as UTF-8 so that the Chinese path segments read
                     // correctly.
-                    StreamReader srVAA = new StreamReader(strVAA, Encoding.UTF8);
-                    StringReader srV = new StringReader(srVAA.ReadToEnd());
-                    srVAA.Close();
-                    string strV = "";
-                    int vv = 1;
+                    StreamReader 路徑讀取器 = new StreamReader(路徑串流, Encoding.UTF8);
+                    StringReader 路徑各行 = new StringReader(路徑讀取器.ReadToEnd());
+                    路徑讀取器.Close();
+                    string 路徑 = "";
+                    int 行號 = 1;
                     // Lines map by position: line 1 is 全系列路徑, line 2 is 紫微斗數路徑, line 3 is 飛星斗數路徑,
                     // line 4 is 四柱八字路徑, line 5 is 易卦占卜路徑 and line 6 is 紫微飛星路徑. Lines after the sixth are
                     // ignored. A shorter file leaves the remaining paths as "".
-                    while ((strV = srV.ReadLine()) != null)
+                    while ((路徑 = 路徑各行.ReadLine()) != null)
                     {
-                        if (vv == 1)
+                        if (行號 == 1)
                         {
-                            全系列路徑 = strV;
+                            全系列路徑 = 路徑;
                         }
-                        else if (vv == 2)
+                        else if (行號 == 2)
                         {
-                            紫微斗數路徑 = strV;
+                            紫微斗數路徑 = 路徑;
                         }
-                        else if (vv == 3)
+                        else if (行號 == 3)
                         {
-                            飛星斗數路徑 = strV;
+                            飛星斗數路徑 = 路徑;
                         }
-                        else if (vv == 4)
+                        else if (行號 == 4)
                         {
-                            四柱八字路徑 = strV;
+                            四柱八字路徑 = 路徑;
                         }
-                        else if (vv == 5)
+                        else if (行號 == 5)
                         {
-                            易卦占卜路徑 = strV;
+                            易卦占卜路徑 = 路徑;
                         }
-                        else if (vv == 6)
+                        else if (行號 == 6)
                         {
-                            紫微飛星路徑 = strV;
+                            紫微飛星路徑 = 路徑;
                         }
-                        vv++;
+                        行號++;
                     }
 
                     // The series below are built only after VideoPath.txt has been read, so
@@ -818,14 +818,14 @@ namespace privaza
 
                         // The lesson list is downloaded instead of built in. Each line becomes a
                         // caption, and BB_Click requests 紫微斗數路徑 + caption + ".mp4".
-                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微斗數Path.txt");
-                        Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
+                        WebRequest 清單請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微斗數Path.txt");
+                        Stream 清單串流 = 清單請求.GetResponse().GetResponseStream();
+                        StreamReader 清單讀取器 = new StreamReader(清單串流, Encoding.UTF8);
                         // An empty response produces no buttons. A trailing newline does not add
                         // an extra empty one.
-                        AddWord = srVA.ReadToEnd();
-                        srVA.Close();
-                        StringReader sr = new StringReader(AddWord);
+                        課程清單 = 清單讀取器.ReadToEnd();
+                        清單讀取器.Close();
+                        StringReader sr = new StringReader(課程清單);
                         string str = "";
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
@@ -851,12 +851,12 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/飛星斗數Path.txt");
-                        Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
-                        AddWord = srVA.ReadToEnd();
-                        srVA.Close();
-                        StringReader sr = new StringReader(AddWord);
+                        WebRequest 清單請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/飛星斗數Path.txt");
+                        Stream 清單串流 = 清單請求.GetResponse().GetResponseStream();
+                        StreamReader 清單讀取器 = new StreamReader(清單串流, Encoding.UTF8);
+                        課程清單 = 清單讀取器.ReadToEnd();
+                        清單讀取器.Close();
+                        StringReader sr = new StringReader(課程清單);
                         string str = "";
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
@@ -881,12 +881,12 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微飛星Path.txt");
-                        Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
-                        AddWord = srVA.ReadToEnd();
-                        srVA.Close();
-                        StringReader sr = new StringReader(AddWord);
+                        WebRequest 清單請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微飛星Path.txt");
+                        Stream 清單串流 = 清單請求.GetResponse().GetResponseStream();
+                        StreamReader 清單讀取器 = new StreamReader(清單串流, Encoding.UTF8);
+                        課程清單 = 清單讀取器.ReadToEnd();
+                        清單讀取器.Close();
+                        StringReader sr = new StringReader(課程清單);
                         string str = "";
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
@@ -911,12 +911,12 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/四柱八字Path.txt");
-                        Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
-                        AddWord = srVA.ReadToEnd();
-                        srVA.Close();
-                        StringReader sr = new StringReader(AddWord);
+                        WebRequest 清單請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/四柱八字Path.txt");
+                        Stream 清單串流 = 清單請求.GetResponse().GetResponseStream();
+                        StreamReader 清單讀取器 = new StreamReader(清單串流, Encoding.UTF8);
+                        課程清單 = 清單讀取器.ReadToEnd();
+                        清單讀取器.Close();
+                        StringReader sr = new StringReader(課程清單);
                         string str = "";
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
@@ -941,12 +941,12 @@ namespace privaza
                     {
                         
 
-                        WebRequest VA = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/易卦占卜Path.txt");
-                        Stream strVA = VA.GetResponse().GetResponseStream();
-                        StreamReader srVA = new StreamReader(strVA, Encoding.UTF8);
-                        AddWord = srVA.ReadToEnd();
-                        srVA.Close();
-                        StringReader sr = new StringReader(AddWord);
+                        WebRequest 清單請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/易卦占卜Path.txt");
+                        Stream 清單串流 = 清單請求.GetResponse().GetResponseStream();
+                        StreamReader 清單讀取器 = new StreamReader(清單串流, Encoding.UTF8);
+                        課程清單 = 清單讀取器.ReadToEnd();
+                        清單讀取器.Close();
+                        StringReader sr = new StringReader(課程清單);
                         string str = "";
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
