@@ -13,7 +13,6 @@ namespace privaza
         /// </summary>
         void ButtonS_Click(object sender, EventArgs e)
         {
-            // Button
             Button button = (Button)sender;
             // Opening an image sets up the drawing surface; every drawing branch below relies on g
             // being created here first.
@@ -23,7 +22,6 @@ namespace privaza
                 // has been opened once.
                 if (OpenFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // Form
                     TransparencyKey = Color.Fuchsia;
                     // g is created from PrintBase before the image is assigned. Every drawing
                     // branch calls PrintBase.Refresh() first and then draws on g, so overlays are
@@ -83,8 +81,8 @@ namespace privaza
             }
             else if (button.Name == "ButtonClear")
             {
-                // (-1,-1) marks a point as not yet chosen; the click handler presumably fills
-                // Points1 to Points4 in order.
+                // (-1,-1) marks a point as not yet chosen; PrintBase_MouseClick fills Points1 to
+                // Points4 in order.
                 Points1 = new Point(-1, -1);
                 Points2 = new Point(-1, -1);
                 Points3 = new Point(-1, -1);
@@ -853,8 +851,7 @@ namespace privaza
                 {
                     g.DrawString("C", new Font("微軟正黑體", 11), new SolidBrush(PP1.BackColor), Points3.X - 5, Points3.Y + 10);
                 }
-                // Tool.TriangleA's result is marked as the triangle centre used by this tool and
-                // joined to B and C.
+                // The incentre, Tool.TriangleA, is marked and joined to B and C.
                 Point aa = Tool.TriangleA(Points1, Points2, Points3);
                 g.DrawEllipse(new Pen(PP2.BackColor, (float)NumUpDown2.Value), aa.X - (float)NumUpDown1.Value * 4, aa.Y - (float)NumUpDown1.Value * 4, (float)NumUpDown1.Value * 8, (float)NumUpDown1.Value * 8);
                 g.DrawLine(new Pen(PP2.BackColor, (float)NumUpDown2.Value), Points2, aa);
