@@ -180,7 +180,7 @@ namespace privaza
         }
 
         /// <summary>
-        /// This filters keys typed into the value text boxes. Only digits, backspace (char 8) and
+        /// This filters keys typed into the value text boxes. Only digits, backspace and
         /// '.' pass. TextBox3 also accepts '-' because the angle difference start value may be
         /// negative.
         /// </summary>
@@ -191,14 +191,14 @@ namespace privaza
             {
                 // The single & and | here evaluate every operand. The result is the same as with
                 // && and ||, because no operand has side effects.
-                if ((e.KeyChar >= '0' & e.KeyChar <= '9') | e.KeyChar == 8 | e.KeyChar == '.')
+                if ((e.KeyChar >= '0' & e.KeyChar <= '9') | e.KeyChar == (char)Keys.Back | e.KeyChar == '.')
                     e.Handled = false;
                 else
                     e.Handled = true;
             }
             else
             {
-                if ((e.KeyChar >= '0' & e.KeyChar <= '9') | e.KeyChar == 8 | e.KeyChar == '.' | e.KeyChar == '-')
+                if ((e.KeyChar >= '0' & e.KeyChar <= '9') | e.KeyChar == (char)Keys.Back | e.KeyChar == '.' | e.KeyChar == '-')
                     e.Handled = false;
                 else
                     e.Handled = true;
