@@ -254,7 +254,7 @@ namespace privaza
                 if (距離Check6.Checked)
                 {
                     // Ratio 1 puts the line exactly on A's height.
-                    int aa6 = Convert.ToInt32(Math.Abs(Points1.Y - Points2.Y));
+                    int aa6 = Math.Abs(Points1.Y - Points2.Y);
                     if (Points1.Y > Points2.Y)
                     {
                         g.DrawLine(new Pen(PP2.BackColor, (float)NumUpDown2.Value), new Point(0, Points2.Y + aa6), new Point(Screen.PrimaryScreen.Bounds.Width, Points2.Y + aa6));
@@ -453,7 +453,7 @@ namespace privaza
                 }
                 if (距離Check6.Checked)
                 {
-                    int aa1 = Convert.ToInt32(Math.Abs(Points1.Y - Points2.Y));
+                    int aa1 = Math.Abs(Points1.Y - Points2.Y);
                     if (Points1.Y > Points2.Y)
                     {
                         g.DrawLine(new Pen(PP2.BackColor, (float)NumUpDown2.Value), new Point(0, Points2.Y + aa1), new Point(Screen.PrimaryScreen.Bounds.Width, Points2.Y + aa1));
@@ -1236,7 +1236,7 @@ namespace privaza
                     if (角度Check2.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)45);
+                        g.RotateTransform(45);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1264,7 +1264,7 @@ namespace privaza
                     if (角度Check6.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)90);
+                        g.RotateTransform(90);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1297,7 +1297,7 @@ namespace privaza
                     if (角度Check2.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)-45);
+                        g.RotateTransform(-45);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1325,7 +1325,7 @@ namespace privaza
                     if (角度Check6.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)-90);
+                        g.RotateTransform(-90);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1646,7 +1646,7 @@ namespace privaza
                 // The line is extended both ways from the TriangleB point by drawing at ff and at
                 // ff + 180.
                 g.TranslateTransform(aa.X, aa.Y);
-                g.RotateTransform((float)(ff));
+                g.RotateTransform((float)ff);
                 g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width * 2, 0);
                 // The reset between the two rotations keeps the second rotation from stacking on
                 // the first.
@@ -1727,14 +1727,14 @@ namespace privaza
                 {
                     g.DrawString(ff, new Font("微軟正黑體", 11), new SolidBrush(PP2.BackColor), Points4.X + 40, Points4.Y + 30);
                     g.TranslateTransform(Points4.X, Points4.Y);
-                    g.RotateTransform((float)45);
+                    g.RotateTransform(45);
                     g.DrawLine(new Pen(PP2.BackColor), 0, 0, 50, 0);
                 }
                 else
                 {
                     g.DrawString(ff, new Font("微軟正黑體", 11), new SolidBrush(PP2.BackColor), Points4.X + 40, Points4.Y - 50);
                     g.TranslateTransform(Points4.X, Points4.Y);
-                    g.RotateTransform((float)315);
+                    g.RotateTransform(315);
                     g.DrawLine(new Pen(PP2.BackColor), 0, 0, 50, 0);
                 }
             }
