@@ -1780,12 +1780,9 @@ namespace privaza
                     g.DrawString("D", new Font("微軟正黑體", 11), new SolidBrush(PP1.BackColor), Points4.X - 5, Points4.Y + 10);
                 }
                 //面積
-                Point aa;
-                aa = new Point();
-                Point bb;
-                bb = new Point();
-                Point cc;
-                cc = new Point();
+                Point aa = new Point();
+                Point bb = new Point();
+                Point cc = new Point();
                 // The same centre type is computed for triangle ABC and for triangle BCD, so the
                 // two centres can be compared.
                 if (Radio內心.Checked)
