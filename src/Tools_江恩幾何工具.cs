@@ -491,17 +491,17 @@ namespace privaza
                 Point PTB = new Point(0, 0);
                 Point PTC = new Point(0, 0);
                 Point PTD = new Point(0, 0);
-                // This finds the leftmost point with XXX.Min(), then the leftmost of the three
+                // This finds the leftmost point with 各點X.Min(), then the leftmost of the three
                 // left over, then orders the last two by comparing them directly. When X values
                 // are equal, the first point tested that matches the minimum wins.
-                int[] XXX = new int[] { Points1.X, Points2.X, Points3.X, Points4.X };
-                if (Points1.X == XXX.Min())
+                int[] 各點X = new int[] { Points1.X, Points2.X, Points3.X, Points4.X };
+                if (Points1.X == 各點X.Min())
                 {
                     PTA = Points1;
-                    // XXX is rebuilt without the point just taken, so the next Min() picks the
+                    // 各點X is rebuilt without the point just taken, so the next Min() picks the
                     // second-leftmost point.
-                    XXX = new int[] { Points2.X, Points3.X, Points4.X };
-                    if (Points2.X == XXX.Min())
+                    各點X = new int[] { Points2.X, Points3.X, Points4.X };
+                    if (Points2.X == 各點X.Min())
                     {
                         PTB = Points2;
                         if (Points3.X < Points4.X)
@@ -515,7 +515,7 @@ namespace privaza
                             PTD = Points3;
                         }
                     }
-                    else if (Points3.X == XXX.Min())
+                    else if (Points3.X == 各點X.Min())
                     {
                         PTB = Points3;
                         if (Points2.X < Points4.X)
@@ -529,7 +529,7 @@ namespace privaza
                             PTD = Points2;
                         }
                     }
-                    else if (Points4.X == XXX.Min())
+                    else if (Points4.X == 各點X.Min())
                     {
                         PTB = Points4;
                         if (Points2.X < Points3.X)
@@ -544,11 +544,11 @@ namespace privaza
                         }
                     }
                 }
-                else if (Points2.X == XXX.Min())
+                else if (Points2.X == 各點X.Min())
                 {
                     PTA = Points2;
-                    XXX = new int[] { Points1.X, Points3.X, Points4.X };
-                    if (Points1.X == XXX.Min())
+                    各點X = new int[] { Points1.X, Points3.X, Points4.X };
+                    if (Points1.X == 各點X.Min())
                     {
                         PTB = Points1;
                         if (Points3.X < Points4.X)
@@ -562,7 +562,7 @@ namespace privaza
                             PTD = Points3;
                         }
                     }
-                    else if (Points3.X == XXX.Min())
+                    else if (Points3.X == 各點X.Min())
                     {
                         PTB = Points3;
                         if (Points1.X < Points4.X)
@@ -576,7 +576,7 @@ namespace privaza
                             PTD = Points1;
                         }
                     }
-                    else if (Points4.X == XXX.Min())
+                    else if (Points4.X == 各點X.Min())
                     {
                         PTB = Points4;
                         if (Points1.X < Points3.X)
@@ -591,11 +591,11 @@ namespace privaza
                         }
                     }
                 }
-                else if (Points3.X == XXX.Min())
+                else if (Points3.X == 各點X.Min())
                 {
                     PTA = Points3;
-                    XXX = new int[] { Points1.X, Points2.X, Points4.X };
-                    if (Points1.X == XXX.Min())
+                    各點X = new int[] { Points1.X, Points2.X, Points4.X };
+                    if (Points1.X == 各點X.Min())
                     {
                         PTB = Points1;
                         if (Points2.X < Points4.X)
@@ -609,7 +609,7 @@ namespace privaza
                             PTD = Points2;
                         }
                     }
-                    else if (Points2.X == XXX.Min())
+                    else if (Points2.X == 各點X.Min())
                     {
                         PTB = Points2;
                         if (Points1.X < Points4.X)
@@ -623,7 +623,7 @@ namespace privaza
                             PTD = Points1;
                         }
                     }
-                    else if (Points4.X == XXX.Min())
+                    else if (Points4.X == 各點X.Min())
                     {
                         PTB = Points4;
                         if (Points1.X < Points2.X)
@@ -638,11 +638,11 @@ namespace privaza
                         }
                     }
                 }
-                else if (Points4.X == XXX.Min())
+                else if (Points4.X == 各點X.Min())
                 {
                     PTA = Points4;
-                    XXX = new int[] { Points1.X, Points2.X, Points3.X };
-                    if (Points1.X == XXX.Min())
+                    各點X = new int[] { Points1.X, Points2.X, Points3.X };
+                    if (Points1.X == 各點X.Min())
                     {
                         PTB = Points1;
                         if (Points2.X < Points3.X)
@@ -656,7 +656,7 @@ namespace privaza
                             PTD = Points2;
                         }
                     }
-                    else if (Points2.X == XXX.Min())
+                    else if (Points2.X == 各點X.Min())
                     {
                         PTB = Points2;
                         if (Points1.X < Points3.X)
@@ -670,7 +670,7 @@ namespace privaza
                             PTD = Points1;
                         }
                     }
-                    else if (Points3.X == XXX.Min())
+                    else if (Points3.X == 各點X.Min())
                     {
                         PTB = Points3;
                         if (Points1.X < Points2.X)
