@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Management;
-using AxWMPLib;
 
 
 namespace privaza
