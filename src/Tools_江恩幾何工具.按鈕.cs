@@ -13,7 +13,6 @@ namespace privaza
         /// </summary>
         void ButtonS_Click(object sender, EventArgs e)
         {
-            // Button
             Button button = (Button)sender;
             // Opening an image sets up the drawing surface; every drawing branch below relies on g
             // being created here first.
@@ -23,7 +22,6 @@ namespace privaza
                 // has been opened once.
                 if (OpenFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // Form
                     TransparencyKey = Color.Fuchsia;
                     // g is created from PrintBase before the image is assigned. Every drawing
                     // branch calls PrintBase.Refresh() first and then draws on g, so overlays are
@@ -83,8 +81,8 @@ namespace privaza
             }
             else if (button.Name == "ButtonClear")
             {
-                // (-1,-1) marks a point as not yet chosen; the click handler presumably fills
-                // Points1 to Points4 in order.
+                // (-1,-1) marks a point as not yet chosen; PrintBase_MouseClick fills Points1 to
+                // Points4 in order.
                 Points1 = new Point(-1, -1);
                 Points2 = new Point(-1, -1);
                 Points3 = new Point(-1, -1);
@@ -256,7 +254,7 @@ namespace privaza
                 if (距離Check6.Checked)
                 {
                     // Ratio 1 puts the line exactly on A's height.
-                    int aa6 = Convert.ToInt32(Math.Abs(Points1.Y - Points2.Y));
+                    int aa6 = Math.Abs(Points1.Y - Points2.Y);
                     if (Points1.Y > Points2.Y)
                     {
                         g.DrawLine(new Pen(PP2.BackColor, (float)NumUpDown2.Value), new Point(0, Points2.Y + aa6), new Point(Screen.PrimaryScreen.Bounds.Width, Points2.Y + aa6));
@@ -455,7 +453,7 @@ namespace privaza
                 }
                 if (距離Check6.Checked)
                 {
-                    int aa1 = Convert.ToInt32(Math.Abs(Points1.Y - Points2.Y));
+                    int aa1 = Math.Abs(Points1.Y - Points2.Y);
                     if (Points1.Y > Points2.Y)
                     {
                         g.DrawLine(new Pen(PP2.BackColor, (float)NumUpDown2.Value), new Point(0, Points2.Y + aa1), new Point(Screen.PrimaryScreen.Bounds.Width, Points2.Y + aa1));
@@ -853,8 +851,7 @@ namespace privaza
                 {
                     g.DrawString("C", new Font("微軟正黑體", 11), new SolidBrush(PP1.BackColor), Points3.X - 5, Points3.Y + 10);
                 }
-                // Tool.TriangleA's result is marked as the triangle centre used by this tool and
-                // joined to B and C.
+                // The incentre, Tool.TriangleA, is marked and joined to B and C.
                 Point aa = Tool.TriangleA(Points1, Points2, Points3);
                 g.DrawEllipse(new Pen(PP2.BackColor, (float)NumUpDown2.Value), aa.X - (float)NumUpDown1.Value * 4, aa.Y - (float)NumUpDown1.Value * 4, (float)NumUpDown1.Value * 8, (float)NumUpDown1.Value * 8);
                 g.DrawLine(new Pen(PP2.BackColor, (float)NumUpDown2.Value), Points2, aa);
@@ -1239,7 +1236,7 @@ namespace privaza
                     if (角度Check2.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)45);
+                        g.RotateTransform(45);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1267,7 +1264,7 @@ namespace privaza
                     if (角度Check6.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)90);
+                        g.RotateTransform(90);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1300,7 +1297,7 @@ namespace privaza
                     if (角度Check2.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)-45);
+                        g.RotateTransform(-45);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1328,7 +1325,7 @@ namespace privaza
                     if (角度Check6.Checked)
                     {
                         g.TranslateTransform(Points2.X, Points2.Y);
-                        g.RotateTransform((float)-90);
+                        g.RotateTransform(-90);
                         g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width, 0);
                         g.ResetTransform();
                     }
@@ -1649,7 +1646,7 @@ namespace privaza
                 // The line is extended both ways from the TriangleB point by drawing at ff and at
                 // ff + 180.
                 g.TranslateTransform(aa.X, aa.Y);
-                g.RotateTransform((float)(ff));
+                g.RotateTransform((float)ff);
                 g.DrawLine(new Pen(PP2.BackColor), 0, 0, Width * 2, 0);
                 // The reset between the two rotations keeps the second rotation from stacking on
                 // the first.
@@ -1730,14 +1727,14 @@ namespace privaza
                 {
                     g.DrawString(ff, new Font("微軟正黑體", 11), new SolidBrush(PP2.BackColor), Points4.X + 40, Points4.Y + 30);
                     g.TranslateTransform(Points4.X, Points4.Y);
-                    g.RotateTransform((float)45);
+                    g.RotateTransform(45);
                     g.DrawLine(new Pen(PP2.BackColor), 0, 0, 50, 0);
                 }
                 else
                 {
                     g.DrawString(ff, new Font("微軟正黑體", 11), new SolidBrush(PP2.BackColor), Points4.X + 40, Points4.Y - 50);
                     g.TranslateTransform(Points4.X, Points4.Y);
-                    g.RotateTransform((float)315);
+                    g.RotateTransform(315);
                     g.DrawLine(new Pen(PP2.BackColor), 0, 0, 50, 0);
                 }
             }
@@ -1783,12 +1780,9 @@ namespace privaza
                     g.DrawString("D", new Font("微軟正黑體", 11), new SolidBrush(PP1.BackColor), Points4.X - 5, Points4.Y + 10);
                 }
                 //面積
-                Point aa;
-                aa = new Point();
-                Point bb;
-                bb = new Point();
-                Point cc;
-                cc = new Point();
+                Point aa = new Point();
+                Point bb = new Point();
+                Point cc = new Point();
                 // The same centre type is computed for triangle ABC and for triangle BCD, so the
                 // two centres can be compared.
                 if (Radio內心.Checked)
