@@ -70,8 +70,6 @@ namespace privaza
                 g.CopyFromScreen(PrintBase.PointToScreen(new Point(0, 0)), new Point(0, 0), PrintBase.Size);
                 if (SaveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    IntPtr dc1 = g.GetHdc();
-                    g.ReleaseHdc(dc1);
                     // The format comes from Image.Save's default for a path-only overload rather
                     // than from the chosen file extension.
                     image.Save(SaveFileDialog.FileName);
