@@ -53,13 +53,10 @@ namespace privaza
                 Button_飛星斗數.Text = Tool.ToSimplified(Button_飛星斗數.Text);
             }
 
-            Process[] temp = Process.GetProcessesByName("privaza");
-            if (temp.Length > 1)
+            Process[] 同名程序 = Process.GetProcessesByName("privaza");
+            if (同名程序.Length > 1)
             {
-                temp.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
-            }
-            else
-            {
+                同名程序.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
             }
 
             try
