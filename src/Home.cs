@@ -62,8 +62,8 @@ namespace privaza
             try
             {
                 WebClient client = new WebClient();
-                string string_待填入版本 = client.DownloadString("Http://" + Properties.Settings.Default.會員伺服器 + "/privaza/Post.txt").Substring(9, 7);
-                if (string_待填入版本 != FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString())
+                string 最新版本 = client.DownloadString("Http://" + Properties.Settings.Default.會員伺服器 + "/privaza/Post.txt").Substring(9, 7);
+                if (最新版本 != FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion)
                 {
                     if (Properties.Settings.Default.TWCN) Properties.Settings.Default.MessageTW = "1|版本異常|目前已有最新版本\r\n\r\n請洽您的推廣員索取最新版本\r\n\r\n軟件仍可繼續使用\r\n\r\n只是最新功能無法運行|確定||訊息告知";
                     else Properties.Settings.Default.MessageTW = "1|版本异常|目前已有最新版本\r\n\r\n请洽您的推广员索取最新版本\r\n\r\n软件仍可继续使用\r\n\r\n只是最新功能无法运行|确定||讯息告知";
