@@ -367,8 +367,8 @@ namespace privaza
             {
                 if (MoveFlag)
                 {
-                    Left += Convert.ToInt16(e.X - x);
-                    Top += Convert.ToInt16(e.Y - y);
+                    Left += e.X - x;
+                    Top += e.Y - y;
                 }
             }
         }
