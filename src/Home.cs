@@ -206,8 +206,8 @@ namespace privaza
 
         private void Control_Click(object sender, EventArgs e)
         {
-            Button Click = (Button)sender;
-            if (Click.Name == "Button_我的資訊")
+            Button 按鈕 = (Button)sender;
+            if (按鈕.Name == "Button_我的資訊")
             {
                 if (Properties.Settings.Default.權限 != "")
                 {
@@ -225,7 +225,7 @@ namespace privaza
                     MessageTW_Form.ShowDialog();
                 }
             }
-            else if (Click.Name == "Button_繁簡")
+            else if (按鈕.Name == "Button_繁簡")
             {
                 if (Properties.Settings.Default.TWCN) Properties.Settings.Default.MessageTW = "3|切換簡體|是否確定要切換簡體版？\r\n\r\n確定切換系統將會重啟！|確定切換|取消操作|切換繁簡體";
                 else Properties.Settings.Default.MessageTW = "3|切换繁体|是否确定要切换繁体版？\r\n\r\n确定切换系统将会重启！|确定切换|取消操作|切換繁簡體";
@@ -235,7 +235,7 @@ namespace privaza
                 panel3.Controls.Add(MessageTW_Form);
                 MessageTW_Form.Show();
             }
-            else if (Click.Name == "Button_金鑰")
+            else if (按鈕.Name == "Button_金鑰")
             {
                 Key Form = new Key();
                 Form.TopLevel = false;
@@ -243,53 +243,53 @@ namespace privaza
                 panel3.Controls.Add(Form);
                 Form.Show();
             }
-            else if (Click.Name == "Button_股東")
+            else if (按鈕.Name == "Button_股東")
             {
                 Revenue Form = new Revenue();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_江恩矩陣圖")
+            else if (按鈕.Name == "Button_江恩矩陣圖")
             {
                 Tools_江恩矩陣圖 Form = new Tools_江恩矩陣圖();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_江恩幾何工具")
+            else if (按鈕.Name == "Button_江恩幾何工具")
             {
                 Tools_江恩幾何工具 Form = new Tools_江恩幾何工具();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_技術分析指標說明")
+            else if (按鈕.Name == "Button_技術分析指標說明")
             {
                 Tools_技術分析指標說明 Form = new Tools_技術分析指標說明();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_紫微盤")
+            else if (按鈕.Name == "Button_紫微盤")
             {
                 this.WindowState = FormWindowState.Minimized;
                 紫微盤 Form = new 紫微盤();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_飛星盤")
+            else if (按鈕.Name == "Button_飛星盤")
             {
                 this.WindowState = FormWindowState.Minimized;
                 飛星盤 Form = new 飛星盤();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_八字盤")
+            else if (按鈕.Name == "Button_八字盤")
             {
                 this.WindowState = FormWindowState.Minimized;
                 八字盤 Form = new 八字盤();
                 Form.ShowDialog();
             }
-            else if (Click.Name == "Button_解卦器")
+            else if (按鈕.Name == "Button_解卦器")
             {
                 return;
             }
-            else if (Click.Name == "Button_隱藏系統")
+            else if (按鈕.Name == "Button_隱藏系統")
             {
                 this.WindowState = FormWindowState.Minimized;
             }
-            else if (Click.Name == "Button_關閉系統")
+            else if (按鈕.Name == "Button_關閉系統")
             {
                 if (Properties.Settings.Default.TWCN) Properties.Settings.Default.MessageTW = "3|執行確認|是否確定要關閉系統？|確定關閉|取消操作|關閉系統";
                 else Properties.Settings.Default.MessageTW = "3|执行确认|是否确定要关闭系统？|确定关闭|取消操作|關閉系統";
@@ -298,7 +298,7 @@ namespace privaza
             }
             else
             {
-                Properties.Settings.Default.影片系列選擇 = Click.Name;
+                Properties.Settings.Default.影片系列選擇 = 按鈕.Name;
                 Properties.Settings.Default.Save();
                 影片目錄表 Form = new 影片目錄表();
                 Form.TopLevel = false;
@@ -310,46 +310,46 @@ namespace privaza
 
         private void Control_MouseEnter(object sender, EventArgs e)
         {
-            Button Control = (Button)sender;
+            Button 按鈕 = (Button)sender;
             if (Properties.Settings.Default.TWCN) {
-                if (Control.Name == "Button_我的資訊")
+                if (按鈕.Name == "Button_我的資訊")
                     ToolTip.SetToolTip(Button_我的資訊, "我的資訊");
-                else if (Control.Name == "Button_繁簡")
+                else if (按鈕.Name == "Button_繁簡")
                     ToolTip.SetToolTip(Button_繁簡, "繁簡體切換");
-                else if (Control.Name == "Button_金鑰")
+                else if (按鈕.Name == "Button_金鑰")
                     ToolTip.SetToolTip(Button_金鑰, "顯示電腦編碼");
-                else if (Control.Name == "Button_股東")
+                else if (按鈕.Name == "Button_股東")
                     ToolTip.SetToolTip(Button_股東, "股東專區");
-                else if (Control.Name == "Button_江恩矩陣圖")
+                else if (按鈕.Name == "Button_江恩矩陣圖")
                     ToolTip.SetToolTip(Button_江恩矩陣圖, "江恩矩陣圖");
-                else if (Control.Name == "Button_江恩幾何工具")
+                else if (按鈕.Name == "Button_江恩幾何工具")
                     ToolTip.SetToolTip(Button_江恩幾何工具, "江恩幾何工具");
-                else if (Control.Name == "Button_技術分析指標說明")
+                else if (按鈕.Name == "Button_技術分析指標說明")
                     ToolTip.SetToolTip(Button_技術分析指標說明, "技術分析指標說明");
-                else if (Control.Name == "Button_隱藏系統")
+                else if (按鈕.Name == "Button_隱藏系統")
                     ToolTip.SetToolTip(Button_隱藏系統, "隱藏系統");
-                else if (Control.Name == "Button_關閉系統")
+                else if (按鈕.Name == "Button_關閉系統")
                     ToolTip.SetToolTip(Button_關閉系統, "關閉系統");
             }
             else
             {
-                if (Control.Name == "Button_我的資訊")
+                if (按鈕.Name == "Button_我的資訊")
                     ToolTip.SetToolTip(Button_我的資訊, "我的资讯");
-                else if (Control.Name == "Button_繁簡")
+                else if (按鈕.Name == "Button_繁簡")
                     ToolTip.SetToolTip(Button_繁簡, "繁简体切换");
-                else if (Control.Name == "Button_金鑰")
+                else if (按鈕.Name == "Button_金鑰")
                     ToolTip.SetToolTip(Button_金鑰, "显示电脑编码");
-                else if (Control.Name == "Button_股東")
+                else if (按鈕.Name == "Button_股東")
                     ToolTip.SetToolTip(Button_股東, "股东专区");
-                else if (Control.Name == "Button_江恩矩陣圖")
+                else if (按鈕.Name == "Button_江恩矩陣圖")
                     ToolTip.SetToolTip(Button_江恩矩陣圖, "江恩矩阵图");
-                else if (Control.Name == "Button_江恩幾何工具")
+                else if (按鈕.Name == "Button_江恩幾何工具")
                     ToolTip.SetToolTip(Button_江恩幾何工具, "江恩几何工具");
-                else if (Control.Name == "Button_技術分析指標說明")
+                else if (按鈕.Name == "Button_技術分析指標說明")
                     ToolTip.SetToolTip(Button_技術分析指標說明, "技术分析指标说明");
-                else if (Control.Name == "Button_隱藏系統")
+                else if (按鈕.Name == "Button_隱藏系統")
                     ToolTip.SetToolTip(Button_隱藏系統, "隐藏系统");
-                else if (Control.Name == "Button_關閉系統")
+                else if (按鈕.Name == "Button_關閉系統")
                     ToolTip.SetToolTip(Button_關閉系統, "关闭系统");
             }
         }
