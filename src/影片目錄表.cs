@@ -14,14 +14,14 @@ namespace privaza
         /// Buttons are stored from index 1 and index 0 stays empty, so one series can hold at most
         /// 499 lessons. 盤後解析, the largest built-in series, uses indices 1 to 136.
         /// </summary>
-        private Button[] BB = new Button[500];
+        private Button[] 課程按鈕 = new Button[500];
         /// <summary>
         /// Keeps the raw text of the last downloaded lesson list. Each line of that text becomes
         /// one button caption.
         /// </summary>
         private string 課程清單;
         /// <summary>
-        /// This path is read from line 1 of VideoPath.txt. BB_Click puts it between the server root
+        /// This path is read from line 1 of VideoPath.txt. 課程按鈕_Click puts it between the server root
         /// and the series folder. An empty value means the series folder sits directly under the
         /// root.
         /// </summary>
@@ -84,27 +84,27 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
+                    課程按鈕[r] = new Button();
                     // The part after "_" is the video file name. For example, lesson 3 in
                     // traditional mode gives "技術分析第3課", which is fetched as .../技術分析/技術分析第3課.mp4.
                     // In simplified mode the file name is the simplified form. The first 9
-                    // characters, "Button技術分", are what BB_Click uses to choose the folder.
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button技術分析_技術分析第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button技術分析_技术分析第" + r.ToString() + "课"; }
+                    // characters, "Button技術分", are what 課程按鈕_Click uses to choose the folder.
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button技術分析_技術分析第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button技術分析_技术分析第" + r.ToString() + "课"; }
                     // This series uses a 40 px step and 30 px wide buttons, narrower than the
                     // 50/45 used elsewhere. Lesson r starts at x = 10 + 40(r-1). With 20 lessons
                     // the last one starts at x = 770, which is past the 745 px Panel, so the Panel
                     // scrolls.
-                    BB[r].SetBounds(10 + 40 * (r - 1), 10, 30, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r].SetBounds(10 + 40 * (r - 1), 10, 30, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -158,22 +158,22 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button選擇權_選擇權第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button選擇權_选择权第" + r.ToString() + "课"; }
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button選擇權_選擇權第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button選擇權_选择权第" + r.ToString() + "课"; }
                     // Lesson r starts at x = 10 + 50(r-1) with a width of 45, which leaves a 5 px
                     // gap. Lesson 1 is at 10 and lesson 15 is at 710. Later lessons lie beyond the
                     // 745 px Panel and are reached by scrolling.
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -208,21 +208,21 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
+                    課程按鈕[r] = new Button();
                     // The prefix "Button盤勢實" must differ in its first 9 characters from every
-                    // other series, because BB_Click dispatches on that prefix alone.
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button盤勢實戰_盤勢實戰第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button盤勢實戰_盘势实战第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    // other series, because 課程按鈕_Click dispatches on that prefix alone.
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button盤勢實戰_盤勢實戰第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button盤勢實戰_盘势实战第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -250,19 +250,19 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button函數指標_函數指標第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button函數指標_函数指标第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button函數指標_函數指標第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button函數指標_函数指标第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -297,19 +297,19 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button江恩理論_江恩理論第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button江恩理論_江恩理论第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button江恩理論_江恩理論第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button江恩理論_江恩理论第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -333,19 +333,19 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button波浪理論_波浪理論第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button波浪理論_波浪理论第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button波浪理論_波浪理論第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button波浪理論_波浪理论第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -371,19 +371,19 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button初階程式_初階程式第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button初階程式_初阶程式第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button初階程式_初階程式第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button初階程式_初阶程式第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -403,19 +403,19 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button進階程式_進階程式第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button進階程式_进阶程式第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button進階程式_進階程式第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button進階程式_进阶程式第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -435,19 +435,19 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
-                    if (Settings.Default.TWCN) { BB[r].Name = "Button當沖訓練_當沖訓練第" + r.ToString() + "課"; }
-                    else { BB[r].Name = "Button當沖訓練_当冲训练第" + r.ToString() + "课"; }
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r] = new Button();
+                    if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button當沖訓練_當沖訓練第" + r.ToString() + "課"; }
+                    else { 課程按鈕[r].Name = "Button當沖訓練_当冲训练第" + r.ToString() + "课"; }
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -467,20 +467,20 @@ namespace privaza
                 string str = "";
                 while ((str = sr.ReadLine()) != null)
                 {
-                    BB[r] = new Button();
+                    課程按鈕[r] = new Button();
                     // Traditional and simplified modes share this name, so the same file is
                     // requested whatever the language.
-                    BB[r].Name = "ButtonTX程式碼_TX程式碼第" + r.ToString() + "課";
-                    BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                    BB[r].FlatAppearance.BorderSize = 0;
-                    BB[r].FlatStyle = FlatStyle.Flat;
-                    BB[r].ForeColor = Color.White;
-                    BB[r].BackColor = Color.RosyBrown;
-                    BB[r].Font = new Font("微軟正黑體", 11);
-                    BB[r].TextAlign = ContentAlignment.TopCenter;
-                    BB[r].Text = str;
-                    BB[r].Click += new System.EventHandler(this.BB_Click);
-                    Panel.Controls.Add(BB[r]);
+                    課程按鈕[r].Name = "ButtonTX程式碼_TX程式碼第" + r.ToString() + "課";
+                    課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                    課程按鈕[r].FlatAppearance.BorderSize = 0;
+                    課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                    課程按鈕[r].ForeColor = Color.White;
+                    課程按鈕[r].BackColor = Color.RosyBrown;
+                    課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                    課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                    課程按鈕[r].Text = str;
+                    課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[r]);
                     r++;
                 }
             }
@@ -538,7 +538,7 @@ namespace privaza
                     }
 
                     // The series below are built only after VideoPath.txt has been read, so
-                    // BB_Click can insert the prefixes it supplied.
+                    // 課程按鈕_Click can insert the prefixes it supplied.
                     if (Settings.Default.影片系列選擇 == "Button_指標學")
                     {
                         string 菜單 = "";
@@ -567,19 +567,19 @@ namespace privaza
                         string str = "";
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[r] = new Button();
-                            if (Settings.Default.TWCN) { BB[r].Name = "Button指標學_指標學第" + r.ToString() + "課"; }
-                            else { BB[r].Name = "Button指標學_指标学第" + r.ToString() + "课"; }
-                            BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                            BB[r].FlatAppearance.BorderSize = 0;
-                            BB[r].FlatStyle = FlatStyle.Flat;
-                            BB[r].ForeColor = Color.White;
-                            BB[r].BackColor = Color.RosyBrown;
-                            BB[r].Font = new Font("微軟正黑體", 11);
-                            BB[r].TextAlign = ContentAlignment.TopCenter;
-                            BB[r].Text = str;
-                            BB[r].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[r]);
+                            課程按鈕[r] = new Button();
+                            if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button指標學_指標學第" + r.ToString() + "課"; }
+                            else { 課程按鈕[r].Name = "Button指標學_指标学第" + r.ToString() + "课"; }
+                            課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                            課程按鈕[r].FlatAppearance.BorderSize = 0;
+                            課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[r].ForeColor = Color.White;
+                            課程按鈕[r].BackColor = Color.RosyBrown;
+                            課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[r].Text = str;
+                            課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[r]);
                             r++;
                         }
                     }
@@ -587,23 +587,23 @@ namespace privaza
                     else if (Settings.Default.影片系列選擇 == "Button_盤後解析")
                     {
                         // The 136 lessons are numbered rather than titled. The caption "盤後解析第N課"
-                        // is also the file name that BB_Click requests, in both language modes.
+                        // is also the file name that 課程按鈕_Click requests, in both language modes.
                         for (int i = 1; i <= 136; i++)
                         {
-                            BB[i] = new Button();
-                            // There is no "_" here. BB_Click therefore takes the file name from
+                            課程按鈕[i] = new Button();
+                            // There is no "_" here. 課程按鈕_Click therefore takes the file name from
                             // Text, not from Name.
-                            BB[i].Name = "Button盤後解析" + i.ToString();
-                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].FlatStyle = FlatStyle.Flat;
-                            BB[i].ForeColor = Color.White;
-                            BB[i].BackColor = Color.RosyBrown;
-                            BB[i].Font = new Font("微軟正黑體", 11);
-                            BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Text = "盤後解析第" + i.ToString() + "課";
-                            BB[i].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].Name = "Button盤後解析" + i.ToString();
+                            課程按鈕[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[i].ForeColor = Color.White;
+                            課程按鈕[i].BackColor = Color.RosyBrown;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[i].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[i].Text = "盤後解析第" + i.ToString() + "課";
+                            課程按鈕[i].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                     }
 
@@ -613,22 +613,22 @@ namespace privaza
                     {
                         for (int i = 1; i <= 11; i++)
                         {
-                            BB[i] = new Button();
-                            BB[i].Name = "Button江恩圖像篇" + i.ToString();
+                            課程按鈕[i] = new Button();
+                            課程按鈕[i].Name = "Button江恩圖像篇" + i.ToString();
                             // The caption doubles as the file name. Simplified mode asks for
                             // "...第N课.mp4" and traditional mode asks for "...第N課.mp4".
-                            if (Settings.Default.TWCN) { BB[i].Text = "江恩圖像篇第" + i.ToString() + "課"; }
-                            else { BB[i].Text = "江恩图像篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].FlatStyle = FlatStyle.Flat;
-                            BB[i].ForeColor = Color.White;
-                            BB[i].BackColor = Color.RosyBrown;
-                            BB[i].Font = new Font("微軟正黑體", 11);
-                            BB[i].TextAlign = ContentAlignment.TopCenter;
+                            if (Settings.Default.TWCN) { 課程按鈕[i].Text = "江恩圖像篇第" + i.ToString() + "課"; }
+                            else { 課程按鈕[i].Text = "江恩图像篇第" + i.ToString() + "课"; }
+                            課程按鈕[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[i].ForeColor = Color.White;
+                            課程按鈕[i].BackColor = Color.RosyBrown;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[i].TextAlign = ContentAlignment.TopCenter;
 
-                            BB[i].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                     }
 
@@ -636,38 +636,38 @@ namespace privaza
                     {
                         for (int i = 1; i <= 9; i++)
                         {
-                            BB[i] = new Button();
-                            BB[i].Name = "Button江恩距離篇" + i.ToString();
-                            if (Settings.Default.TWCN) { BB[i].Text = "江恩距離篇第" + i.ToString() + "課"; }
-                            else { BB[i].Text = "江恩距离篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].FlatStyle = FlatStyle.Flat;
-                            BB[i].ForeColor = Color.White;
-                            BB[i].BackColor = Color.RosyBrown;
-                            BB[i].Font = new Font("微軟正黑體", 11);
-                            BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i] = new Button();
+                            課程按鈕[i].Name = "Button江恩距離篇" + i.ToString();
+                            if (Settings.Default.TWCN) { 課程按鈕[i].Text = "江恩距離篇第" + i.ToString() + "課"; }
+                            else { 課程按鈕[i].Text = "江恩距离篇第" + i.ToString() + "课"; }
+                            課程按鈕[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[i].ForeColor = Color.White;
+                            課程按鈕[i].BackColor = Color.RosyBrown;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[i].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[i].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                     }
                     else if (Settings.Default.影片系列選擇 == "Button_江恩角度篇")
                     {
                         for (int i = 1; i <= 12; i++)
                         {
-                            BB[i] = new Button();
-                            BB[i].Name = "Button江恩角度篇" + i.ToString();
-                            if (Settings.Default.TWCN) { BB[i].Text = "江恩角度篇第" + i.ToString() + "課"; }
-                            else { BB[i].Text = "江恩角度篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].FlatStyle = FlatStyle.Flat;
-                            BB[i].ForeColor = Color.White;
-                            BB[i].BackColor = Color.RosyBrown;
-                            BB[i].Font = new Font("微軟正黑體", 11);
-                            BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i] = new Button();
+                            課程按鈕[i].Name = "Button江恩角度篇" + i.ToString();
+                            if (Settings.Default.TWCN) { 課程按鈕[i].Text = "江恩角度篇第" + i.ToString() + "課"; }
+                            else { 課程按鈕[i].Text = "江恩角度篇第" + i.ToString() + "课"; }
+                            課程按鈕[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[i].ForeColor = Color.White;
+                            課程按鈕[i].BackColor = Color.RosyBrown;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[i].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[i].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                     }
 
@@ -675,19 +675,19 @@ namespace privaza
                     {
                         for (int i = 1; i <= 14; i++)
                         {
-                            BB[i] = new Button();
-                            BB[i].Name = "Button江恩表象篇" + i.ToString();
-                            if (Settings.Default.TWCN) { BB[i].Text = "江恩表象篇第" + i.ToString() + "課"; }
-                            else { BB[i].Text = "江恩表象篇第" + i.ToString() + "课"; }
-                            BB[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].FlatStyle = FlatStyle.Flat;
-                            BB[i].ForeColor = Color.White;
-                            BB[i].BackColor = Color.RosyBrown;
-                            BB[i].Font = new Font("微軟正黑體", 11);
-                            BB[i].TextAlign = ContentAlignment.TopCenter;
-                            BB[i].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i] = new Button();
+                            課程按鈕[i].Name = "Button江恩表象篇" + i.ToString();
+                            if (Settings.Default.TWCN) { 課程按鈕[i].Text = "江恩表象篇第" + i.ToString() + "課"; }
+                            else { 課程按鈕[i].Text = "江恩表象篇第" + i.ToString() + "课"; }
+                            課程按鈕[i].SetBounds(10 + 50 * (i - 1), 10, 45, 243);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[i].ForeColor = Color.White;
+                            課程按鈕[i].BackColor = Color.RosyBrown;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[i].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[i].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                     }
                     else if (Settings.Default.影片系列選擇 == "Button_C語言")
@@ -739,20 +739,20 @@ namespace privaza
                         string str = "";
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[r] = new Button();
+                            課程按鈕[r] = new Button();
                             // The name is the same in both language modes, so the file requested
                             // is "C第N課.mp4", where N is the line position.
-                            BB[r].Name = "ButtonC語言_C第" + r.ToString() + "課";
-                            BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                            BB[r].FlatAppearance.BorderSize = 0;
-                            BB[r].FlatStyle = FlatStyle.Flat;
-                            BB[r].ForeColor = Color.White;
-                            BB[r].BackColor = Color.RosyBrown;
-                            BB[r].Font = new Font("微軟正黑體", 11);
-                            BB[r].TextAlign = ContentAlignment.TopCenter;
-                            BB[r].Text = str;
-                            BB[r].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[r]);
+                            課程按鈕[r].Name = "ButtonC語言_C第" + r.ToString() + "課";
+                            課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                            課程按鈕[r].FlatAppearance.BorderSize = 0;
+                            課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[r].ForeColor = Color.White;
+                            課程按鈕[r].BackColor = Color.RosyBrown;
+                            課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[r].Text = str;
+                            課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[r]);
                             r++;
                         }
                     }
@@ -793,21 +793,21 @@ namespace privaza
                         string str = "";
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[r] = new Button();
+                            課程按鈕[r] = new Button();
                             // Both branches set the same traditional name. Only the captions
                             // differ between the modes.
-                            if (Settings.Default.TWCN) { BB[r].Name = "Button直播課程_直播課程第" + r.ToString() + "課"; }
-                            else { BB[r].Name = "Button直播課程_直播課程第" + r.ToString() + "課"; }
-                            BB[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
-                            BB[r].FlatAppearance.BorderSize = 0;
-                            BB[r].FlatStyle = FlatStyle.Flat;
-                            BB[r].ForeColor = Color.White;
-                            BB[r].BackColor = Color.RosyBrown;
-                            BB[r].Font = new Font("微軟正黑體", 11);
-                            BB[r].TextAlign = ContentAlignment.TopCenter;
-                            BB[r].Text = str;
-                            BB[r].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[r]);
+                            if (Settings.Default.TWCN) { 課程按鈕[r].Name = "Button直播課程_直播課程第" + r.ToString() + "課"; }
+                            else { 課程按鈕[r].Name = "Button直播課程_直播課程第" + r.ToString() + "課"; }
+                            課程按鈕[r].SetBounds(10 + 50 * (r - 1), 10, 45, 243);
+                            課程按鈕[r].FlatAppearance.BorderSize = 0;
+                            課程按鈕[r].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[r].ForeColor = Color.White;
+                            課程按鈕[r].BackColor = Color.RosyBrown;
+                            課程按鈕[r].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[r].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[r].Text = str;
+                            課程按鈕[r].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[r]);
                             r++;
                         }
                     }
@@ -817,7 +817,7 @@ namespace privaza
                        
 
                         // The lesson list is downloaded instead of built in. Each line becomes a
-                        // caption, and BB_Click requests 紫微斗數路徑 + caption + ".mp4".
+                        // caption, and 課程按鈕_Click requests 紫微斗數路徑 + caption + ".mp4".
                         WebRequest 清單請求 = WebRequest.Create("Http://" + Settings.Default.影片伺服器 + "/privaza/紫微斗數Path.txt");
                         Stream 清單串流 = 清單請求.GetResponse().GetResponseStream();
                         StreamReader 清單讀取器 = new StreamReader(清單串流, Encoding.UTF8);
@@ -830,20 +830,20 @@ namespace privaza
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[v] = new Button();
+                            課程按鈕[v] = new Button();
                             // The name has no "_". Its first 9 characters, "Button紫微課", select the
-                            // branch in BB_Click.
-                            BB[v].Name = "Button紫微課程" + v.ToString();
-                            BB[v].Text = str;
-                            BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
-                            BB[v].FlatAppearance.BorderSize = 0;
-                            BB[v].FlatStyle = FlatStyle.Flat;
-                            BB[v].ForeColor = Color.White;
-                            BB[v].BackColor = Color.RosyBrown;
-                            BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[v]);
+                            // branch in 課程按鈕_Click.
+                            課程按鈕[v].Name = "Button紫微課程" + v.ToString();
+                            課程按鈕[v].Text = str;
+                            課程按鈕[v].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
+                            課程按鈕[v].FlatAppearance.BorderSize = 0;
+                            課程按鈕[v].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[v].ForeColor = Color.White;
+                            課程按鈕[v].BackColor = Color.RosyBrown;
+                            課程按鈕[v].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[v].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[v]);
                             v++;
                         }
                     }
@@ -861,19 +861,19 @@ namespace privaza
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[v] = new Button();
+                            課程按鈕[v] = new Button();
                             // The prefix "Button飛星課" routes the click to 飛星斗數路徑.
-                            BB[v].Name = "Button飛星課程" + v.ToString();
-                            BB[v].Text = str;
-                            BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
-                            BB[v].FlatAppearance.BorderSize = 0;
-                            BB[v].FlatStyle = FlatStyle.Flat;
-                            BB[v].ForeColor = Color.White;
-                            BB[v].BackColor = Color.RosyBrown;
-                            BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[v]);
+                            課程按鈕[v].Name = "Button飛星課程" + v.ToString();
+                            課程按鈕[v].Text = str;
+                            課程按鈕[v].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
+                            課程按鈕[v].FlatAppearance.BorderSize = 0;
+                            課程按鈕[v].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[v].ForeColor = Color.White;
+                            課程按鈕[v].BackColor = Color.RosyBrown;
+                            課程按鈕[v].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[v].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[v]);
                             v++;
                         }
                     }
@@ -891,19 +891,19 @@ namespace privaza
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[v] = new Button();
+                            課程按鈕[v] = new Button();
                             // The prefix "Button紫微飛" routes the click to 紫微飛星路徑.
-                            BB[v].Name = "Button紫微飛星" + v.ToString();
-                            BB[v].Text = str;
-                            BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
-                            BB[v].FlatAppearance.BorderSize = 0;
-                            BB[v].FlatStyle = FlatStyle.Flat;
-                            BB[v].ForeColor = Color.White;
-                            BB[v].BackColor = Color.RosyBrown;
-                            BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[v]);
+                            課程按鈕[v].Name = "Button紫微飛星" + v.ToString();
+                            課程按鈕[v].Text = str;
+                            課程按鈕[v].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
+                            課程按鈕[v].FlatAppearance.BorderSize = 0;
+                            課程按鈕[v].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[v].ForeColor = Color.White;
+                            課程按鈕[v].BackColor = Color.RosyBrown;
+                            課程按鈕[v].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[v].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[v]);
                             v++;
                         }
                     }
@@ -921,19 +921,19 @@ namespace privaza
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[v] = new Button();
+                            課程按鈕[v] = new Button();
                             // The prefix "Button四柱八" routes the click to 四柱八字路徑.
-                            BB[v].Name = "Button四柱八字" + v.ToString();
-                            BB[v].Text = str;
-                            BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
-                            BB[v].FlatAppearance.BorderSize = 0;
-                            BB[v].FlatStyle = FlatStyle.Flat;
-                            BB[v].ForeColor = Color.White;
-                            BB[v].BackColor = Color.RosyBrown;
-                            BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[v]);
+                            課程按鈕[v].Name = "Button四柱八字" + v.ToString();
+                            課程按鈕[v].Text = str;
+                            課程按鈕[v].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
+                            課程按鈕[v].FlatAppearance.BorderSize = 0;
+                            課程按鈕[v].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[v].ForeColor = Color.White;
+                            課程按鈕[v].BackColor = Color.RosyBrown;
+                            課程按鈕[v].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[v].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[v]);
                             v++;
                         }
                     }
@@ -951,19 +951,19 @@ namespace privaza
                         int v = 1;
                         while ((str = sr.ReadLine()) != null)
                         {
-                            BB[v] = new Button();
+                            課程按鈕[v] = new Button();
                             // The prefix "Button易卦占" routes the click to 易卦占卜路徑.
-                            BB[v].Name = "Button易卦占卜" + v.ToString();
-                            BB[v].Text = str;
-                            BB[v].TextAlign = ContentAlignment.TopCenter;
-                            BB[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
-                            BB[v].FlatAppearance.BorderSize = 0;
-                            BB[v].FlatStyle = FlatStyle.Flat;
-                            BB[v].ForeColor = Color.White;
-                            BB[v].BackColor = Color.RosyBrown;
-                            BB[v].Font = new Font("微軟正黑體", 11);
-                            BB[v].Click += new System.EventHandler(this.BB_Click);
-                            Panel.Controls.Add(BB[v]);
+                            課程按鈕[v].Name = "Button易卦占卜" + v.ToString();
+                            課程按鈕[v].Text = str;
+                            課程按鈕[v].TextAlign = ContentAlignment.TopCenter;
+                            課程按鈕[v].SetBounds(10 + 50 * (v - 1), 10, 45, 243);
+                            課程按鈕[v].FlatAppearance.BorderSize = 0;
+                            課程按鈕[v].FlatStyle = FlatStyle.Flat;
+                            課程按鈕[v].ForeColor = Color.White;
+                            課程按鈕[v].BackColor = Color.RosyBrown;
+                            課程按鈕[v].Font = new Font("微軟正黑體", 11);
+                            課程按鈕[v].Click += new System.EventHandler(this.課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[v]);
                             v++;
                         }
                     }
@@ -991,7 +991,7 @@ namespace privaza
         /// characters of the button Name, which is "Button" plus three characters, so every series
         /// prefix must be unique within those 9.
         /// </summary>
-        protected void BB_Click(object sender, EventArgs e)
+        protected void 課程按鈕_Click(object sender, EventArgs e)
         {
             Button Btn = (Button)sender;
             // This is the text after the first "_". If a name has no "_", IndexOf returns -1 and
